@@ -1,7 +1,6 @@
 using System;
 using System.Management;
 using System.Windows.Forms;
-using Ini;
 using System.Collections.Generic;
 
 namespace TalteVik

@@ -26,7 +26,6 @@ namespace TalteVik
         private Color impossibleBackColor = Color.NavajoWhite;
         private Color _paramBackColor;
 
-        private IContainer components;
         private Label Param133Label;
         private Label Param109Label;
         private Label Param108LabelB;

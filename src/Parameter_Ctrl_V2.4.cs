@@ -916,6 +916,8 @@ namespace TalteVik
                     tmp_str = "1" + tmp_str;
                 else
                     return -1;
+                if (Param400RadioButton3B.Checked == true)
+                    tmp_str = "1" + tmp_str;
             }
             else if (Param == 900)
             {
@@ -1039,9 +1041,9 @@ namespace TalteVik
         {
             try
             {
-                // Reads column 4 of row 4 in the table and shows it as the pulse count before
+                // Reads the value of row 4 in the table and shows it as the pulse count before
                 // trying to turn it into bits.
-                Param04PulseLabel.Text = _param.ParamDataGridView.Rows[4].Cells[4].Value.ToString();
+                Param04PulseLabel.Text = _param.ParamDataGridView.Rows[4].Cells[5].Value.ToString();
                 // Only an exact power of two gives a bit count. Example: 1024 shows 10, and 1000
                 // clears the box. For 0 or a negative number, the log is not finite, the test
                 // fails and the box is cleared. Text that is not a number throws after the label
@@ -1072,7 +1074,7 @@ namespace TalteVik
             try
             {
                 // Same as for param 4, but using row 5 of the table.
-                Param05PulseLabel.Text = _param.ParamDataGridView.Rows[5].Cells[4].Value.ToString();
+                Param05PulseLabel.Text = _param.ParamDataGridView.Rows[5].Cells[5].Value.ToString();
                 double log_Tmp = Math.Log(Int32.Parse(Param05PulseLabel.Text), 2);
                 if ((log_Tmp - Math.Truncate(log_Tmp)) == 0)
                     Param05BitTextBox.Text = log_Tmp.ToString();
@@ -1112,6 +1114,7 @@ namespace TalteVik
         private void Param300_309_310Button_Click(object sender, EventArgs e)
         {
             try            {                _param.ParamDataGridView_OnParam(300, ChangeParamRadioBox(300).ToString());            }            catch { }
+            try            {                _param.ParamDataGridView_OnParam(900, ChangeParamRadioBox(900).ToString());            }            catch { }
         }
         private void Param304_305_306_307Button_Click(object sender, EventArgs e)
         {
@@ -1127,7 +1130,7 @@ namespace TalteVik
                 {
                     // The fallback is written only when the table already holds "0". Any other
                     // stored value is left alone. Each of 304 to 307 has its own fallback number.
-                    string tmp = _param.ParamDataGridView.Rows[304].Cells[4].Value.ToString();
+                    string tmp = _param.ParamDataGridView.Rows[304].Cells[5].Value.ToString();
                     if(tmp == "0")
                         _param.ParamDataGridView_OnParam(304, "20");
                 }
@@ -1135,7 +1138,7 @@ namespace TalteVik
                     _param.ParamDataGridView_OnParam(305, ChangeParamRadioBox(305).ToString());
                 else
                 {
-                    string tmp = _param.ParamDataGridView.Rows[305].Cells[4].Value.ToString();
+                    string tmp = _param.ParamDataGridView.Rows[305].Cells[5].Value.ToString();
                     if (tmp == "0")
                         _param.ParamDataGridView_OnParam(305, "21");
                 }
@@ -1143,7 +1146,7 @@ namespace TalteVik
                     _param.ParamDataGridView_OnParam(306, ChangeParamRadioBox(306).ToString());
                 else
                 {
-                    string tmp = _param.ParamDataGridView.Rows[306].Cells[4].Value.ToString();
+                    string tmp = _param.ParamDataGridView.Rows[306].Cells[5].Value.ToString();
                     if (tmp == "0")
                         _param.ParamDataGridView_OnParam(306, "22");
                 }
@@ -1151,7 +1154,7 @@ namespace TalteVik
                     _param.ParamDataGridView_OnParam(307, ChangeParamRadioBox(307).ToString());
                 else
                 {
-                    string tmp = _param.ParamDataGridView.Rows[307].Cells[4].Value.ToString();
+                    string tmp = _param.ParamDataGridView.Rows[307].Cells[5].Value.ToString();
                     if (tmp == "0")
                         _param.ParamDataGridView_OnParam(307, "23");
                 }

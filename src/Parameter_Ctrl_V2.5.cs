@@ -129,9 +129,9 @@ namespace TalteVik
                 }
                 else
                 {
-                    // This reads column 4 of the table row indexed by the parameter number. A null
-                    // cell throws here and ends the whole sequence.
-                    string strValue309 = _param.ParamDataGridView.Rows[309].Cells[4].Value.ToString();
+                    // This reads column 5 (the value) of the table row indexed by the parameter
+                    // number. A null cell throws here and ends the whole sequence.
+                    string strValue309 = _param.ParamDataGridView.Rows[309].Cells[5].Value.ToString();
                     if (strValue309 == "0")
                     {
                         _param.ParamDataGridView_OnParam(309, "20");
@@ -144,7 +144,7 @@ namespace TalteVik
                 }
                 else
                 {
-                    string strValue310 = _param.ParamDataGridView.Rows[310].Cells[4].Value.ToString();
+                    string strValue310 = _param.ParamDataGridView.Rows[310].Cells[5].Value.ToString();
                     if (strValue310 == "0")
                     {
                         _param.ParamDataGridView_OnParam(310, "21");
@@ -157,7 +157,7 @@ namespace TalteVik
                 }
                 else
                 {
-                    string strValue311 = _param.ParamDataGridView.Rows[311].Cells[4].Value.ToString();
+                    string strValue311 = _param.ParamDataGridView.Rows[311].Cells[5].Value.ToString();
                     if (strValue311 == "0")
                     {
                         _param.ParamDataGridView_OnParam(311, "22");
@@ -170,7 +170,7 @@ namespace TalteVik
                 }
                 else
                 {
-                    string strValue312 = _param.ParamDataGridView.Rows[312].Cells[4].Value.ToString();
+                    string strValue312 = _param.ParamDataGridView.Rows[312].Cells[5].Value.ToString();
                     if (strValue312 == "0")
                     {
                         _param.ParamDataGridView_OnParam(312, "23");
@@ -181,39 +181,30 @@ namespace TalteVik
             { }
         }
         /// <summary>
-        /// The button named for 316/317 writes rows 314 and 315. Each write has its own try, so a
-        /// failure on 314 still lets 315 be written.
+        /// Writes rows 316 and 317. Each write has its own try, so a failure on 316 still lets 317
+        /// be written.
         /// </summary>
         private void Param316_317Button_Click(object sender, System.EventArgs e)
         {
             try
             {
-                _param.ParamDataGridView_OnParam(314, Convert.ToString(ChangeParamRadioBox(314)));
+                _param.ParamDataGridView_OnParam(316, Convert.ToString(ChangeParamRadioBox(316)));
             }
             catch
             { }
 
             try
             {
-                _param.ParamDataGridView_OnParam(315, Convert.ToString(ChangeParamRadioBox(315)));
+                _param.ParamDataGridView_OnParam(317, Convert.ToString(ChangeParamRadioBox(317)));
             }
             catch
             { }
         }
-        /// <summary>
-        /// Separate tries let 900 be written even if 400 fails.
-        /// </summary>
         private void Param400_900Button_Click(object sender, System.EventArgs e)
         {
             try
             {
                 _param.ParamDataGridView_OnParam(400, Convert.ToString(ChangeParamRadioBox(400)));
-            }
-            catch
-            { }
-            try
-            {
-                _param.ParamDataGridView_OnParam(900, Convert.ToString(ChangeParamRadioBox(900)));
             }
             catch
             { }
