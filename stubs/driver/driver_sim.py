@@ -56,12 +56,13 @@ Control channel (--control PORT, 127.0.0.1, one reply line per request line):
   get <n> | set <n> <v> | pos | setpos <v> | alarm <n> [sub] (ALM n = bit n-1;
   0 clears) | din <n> <0|1> | log | last <k> (JSON list of received commands) |
   fw (firmware number, length and sha256 of the last image without the 0x1A pad) |
-  version | mode (cmd/boot/isp)
+  version | mode (cmd/boot/isp).  'set' writes RAM; the computed status parameters
+  (alarm, status word, #427, #428) always report the simulated state.
 With --abs-link the second pty sends "P=<pos> T=<turns> S=<single-turn>\\r" every
 200 ms (pos as the $E reply; only the latest line is kept while nobody reads).
 """
 import argparse, collections, fcntl, hashlib, json, math, os, select, signal
-import socketserver, struct, sys, termios, threading, time, tty
+import socketserver, struct, termios, threading, time, tty
 
 V1_DEFAULTS = ("0:150 1:500 2:32 3:25 5:100 8:28672 10:150 11:500 12:32 13:15 15:100 "
                "18:28672 20:100 24:3 25:10 26:100 27:500 28:2500 29:4000 30:1 32:1 33:1 "
@@ -493,7 +494,7 @@ class Driver:
             while self.pending():
                 time.sleep(0.001)
             self.write((("%010d" if i % 2 == 0 else "%011d") % v).encode() + b"\r")
-            end = time.monotonic() + 0.05    # the pty hands the line over asynchronously
+            end = time.monotonic() + 0.01    # the pty hands the line over asynchronously
             while not self.pending() and time.monotonic() < end:
                 time.sleep(0.0005)
 
