@@ -140,8 +140,8 @@ namespace TalteVik
         /// <summary>
         /// Reads a parameter file into a full list of _paraNoValueMax values and checks it against
         /// the firmware the file came from. It then copies the list into _paramList and sends it to
-        /// the drive with paramTransfer. Polling is paused first and re-enabled at the end on every
-        /// path except the early returns.
+        /// the drive with paramTransfer. Polling is paused first and re-enabled on every path except
+        /// the early return after a failed version read.
         /// </summary>
         private void loadToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -327,6 +327,7 @@ namespace TalteVik
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
                     }
+                    bgWorkerBool = true;
                     return;
                 }
 

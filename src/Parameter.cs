@@ -760,7 +760,7 @@ namespace TalteVik
 
                         for (int i = 0; i < _mainForm._paraNoValueMax; i++)
                         {
-                            if (ParamDataGridView.Rows[i].Cells[(int)pgwContents.Meaning].Value.ToString() != resData && i >= indexStart && i <= indexEnd )
+                            if (ParamDataGridView.Rows[i].Cells[(int)pgwContents.Name].Value.ToString() != resData && i >= indexStart && i <= indexEnd )
                             {
                                 ParamDataGridView.Rows[i].Visible = true;
                             }

@@ -34,7 +34,8 @@ tables (Parameter_Ctrl.2.cs for fw 2.x, Parameter_Ctrl_V2.cs for fw 3.x), plus t
 MainForm.2.cs model save) and driver model #17=10 (MC-200-7220):
   fw 3.x: #0=5 (2 with --absolute), #1=3 (MDS-2006 in the >=300 list), #4=0,
           #5=2500 (131072 abs), #6=10 poles, #7-13 motor constants, #17=10,
-          #106/#108/#109=1500, #401-405 thermal, #407=1650, #410/#411=3625
+          #106/#108/#109=1500, #401-405 thermal, #407=1650, #410/#411=3625,
+          #998/#999=198/199 (the fw 3.x markers a parameter file must carry)
   fw 2.x: #77=7 (MDS-2006 INC; 10 = MDS-2006 ABS), #38=23 (86 abs), #34/#35=0/2500
           (13/1072 abs), #37=10 poles, #50=30, #62=1500, #100-103 thermal x0.1
 So CheckConnectContents shows "MDS-2006-2500E" / "-17B" and "MC-200-7220" (no
@@ -56,7 +57,8 @@ Control channel (--control PORT, 127.0.0.1, one reply line per request line):
   get <n> | set <n> <v> | pos | setpos <v> | alarm <n> [sub] (ALM n = bit n-1;
   0 clears) | din <n> <0|1> | log | last <k> (JSON list of received commands) |
   fw (firmware number, length and sha256 of the last image without the 0x1A pad) |
-  version | mode (cmd/boot/isp).  'set' writes RAM; the computed status parameters
+  version | mode (cmd/boot/isp) | nak <0|1> (1: the boot loader NAKs every block,
+  as for a corrupted one).  'set' writes RAM; the computed status parameters
   (alarm, status word, #427, #428) always report the simulated state.
 With --abs-link the second pty sends "P=<pos> T=<turns> S=<single-turn>\\r" every
 200 ms (pos as the $E reply; only the latest line is kept while nobody reads).
@@ -73,7 +75,7 @@ V2_DEFAULTS = ("3:50 14:3300 18:50 103:100 104:500 105:200 107:20 110:1000 116:1
                "200:200 201:50000 202:400 203:3000 205:500000 225:200 226:50000 "
                "227:400 228:3000 230:500000 250:200 251:50000 252:400 253:3000 "
                "255:500000 300:1 301:3000 303:500 313:1000 314:100 315:500 317:4 "
-               "319:12 400:3 407:4000 410:20000 411:20000 900:2 901:30 902:92")
+               "319:12 400:3 407:4000 410:20000 411:20000 900:2 901:30 902:92 998:198 999:199")
 # MDS-2006 (ModelList.cs) converted as Model.cs / MainForm.2.cs write it.
 V1_MODEL = {37: 10, 50: 30, 62: 1500, 100: 12, 101: 19, 102: 24, 103: 29}
 V2_MODEL = {1: 3, 4: 0, 6: 10, 7: 3500, 8: 1100, 9: 1100, 10: 78, 11: 11, 12: 1556,
@@ -119,6 +121,7 @@ class Driver:
         self.loader_len = 0
         self.timed = []                      # (due, action) run by the ticker
         self.mode = "cmd"                    # cmd / boot / isp
+        self.nak = False                     # reject every XMODEM block (control 'nak 1')
         self.line = bytearray()
         self.reset_params()
         self.enc = self.cmd = self.vel = self.enc_vel = self.cur = 0.0
@@ -628,7 +631,7 @@ class Driver:
             blk, cblk, data = self.buf[1], self.buf[2], bytes(self.buf[3:131])
             crc = self.buf[131] << 8 | self.buf[132]
             self.buf = bytearray()
-            ok = blk ^ cblk == 0xFF and crc16(data) == crc
+            ok = blk ^ cblk == 0xFF and crc16(data) == crc and not self.nak
             if ok and blk == self.blk:
                 self.recv += data
                 self.blk = (self.blk + 1) & 0xFF
@@ -706,6 +709,9 @@ def control_server(drv, port):
                         return drv.version()
                     if a[0] == "mode":
                         return drv.mode
+                    if a[0] == "nak":
+                        drv.nak = a[1] == "1"
+                        return "ok"
             except (IndexError, ValueError) as e:
                 return "error %s" % e
             return "error unknown request"
