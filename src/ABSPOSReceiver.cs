@@ -29,10 +29,9 @@ namespace TalteVik
             InitializeComponent();
 
             _language = Language;
-            // MainCom is a bare port number. Adding the prefix makes it match the names from
-            // GetPortNames exactly, so that the main connection's port can be left out of the
-            // list.
-            _mainCom = "COM" + MainCom;
+            // MainCom is the main connection's port name as GetPortNames gives it, so that port
+            // can be left out of the list.
+            _mainCom = MainCom;
 
             //リサイズ禁止
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

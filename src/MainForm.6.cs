@@ -1042,6 +1042,11 @@ namespace TalteVik
             catch { }
             try
             {
+                _autoTuning.languageLibrary(_languageSelect);
+            }
+            catch { }
+            try
+            {
                 _cmd.languageLibrary(_languageSelect);
             }
             catch { }
@@ -1058,6 +1063,11 @@ namespace TalteVik
             try
             {
                 _control.languageLibrary(_languageSelect);
+            }
+            catch { }
+            try
+            {
+                _firmUpdate.languageLibrary(_languageSelect);
             }
             catch { }
             try

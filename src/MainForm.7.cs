@@ -944,9 +944,8 @@ namespace TalteVik
             {
                 if (_absPOSReceiver == null || _absPOSReceiver.IsDisposed)
                 {
-                    // Substring(6) drops the first six characters of the COM label text, so the
-                    // label must be longer than six characters or this throws.
-                    _absPOSReceiver = new ABSPOSReceiver(this, _languageSelect, ComNoLabel.Text.Substring(6));
+                    // The main connection's port, as GetPortNames lists it; none when offline.
+                    _absPOSReceiver = new ABSPOSReceiver(this, _languageSelect, _online ? _com : "");
                     _absPOSReceiver.TopLevel = false;
                     MainPanel.Controls.Add(_absPOSReceiver);
                     _absPOSReceiver.Show();

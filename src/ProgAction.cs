@@ -62,8 +62,9 @@ namespace TalteVik
                           bool replayCheck, string speedUnit, MainForm.LanguageSel Language, int firmNo)
         {    
             // The flag is raised before InitializeComponent because filling the grid raises
-            // CellValueChanged for every cell. While it is true, that handler only forwards values
-            // and skips the Mode rules, which the loop below applies row by row instead.
+            // CellValueChanged for every cell. While it is true, that handler neither forwards
+            // values (the grid is filled from them, and the blank rows added first must not
+            // overwrite them) nor applies the Mode rules, which the loop below applies row by row.
             _startProgList = true;
             InitializeComponent();
             _firmNo = firmNo;
@@ -778,7 +779,7 @@ namespace TalteVik
             {
                 // A null cell value throws into the empty catch, so only non-null values reach the
                 // main form.
-                _mainForm.setContinueListStatus(ContinueMovingDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), e.RowIndex, e.ColumnIndex);
+                if (_startProgList == false) _mainForm.setContinueListStatus(ContinueMovingDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), e.RowIndex, e.ColumnIndex);
             }
             catch
             {

@@ -56,6 +56,7 @@ EOT the driver restarts with that number: #427 and $V report it (3.x: "M.mm.ss",
 Control channel (--control PORT, 127.0.0.1, one reply line per request line):
   get <n> | set <n> <v> | pos | setpos <v> | alarm <n> [sub] (ALM n = bit n-1;
   0 clears) | din <n> <0|1> | log | last <k> (JSON list of received commands) |
+  count (number of command lines received) |
   fw (firmware number, length and sha256 of the last image without the 0x1A pad) |
   version | mode (cmd/boot/isp) | nak <0|1> (1: the boot loader NAKs every block,
   as for a corrupted one).  'set' writes RAM; the computed status parameters
@@ -116,6 +117,7 @@ class Driver:
         self.absolute = absolute
         self.fw, self.version_text = parse_version(version)
         self.log = collections.deque(maxlen=500)
+        self.received = 0                    # command lines received so far
         self.ext = {}
         self.image = b""
         self.loader_len = 0
@@ -252,6 +254,7 @@ class Driver:
                     self.line = bytearray()
                     if line:
                         self.log.append(line)
+                        self.received += 1
                         with self.lock:
                             reply = self.command(line)
                         if reply is not None:
@@ -698,6 +701,8 @@ def control_server(drv, port):
                         bit = 1 << (int(a[1]) - 1)
                         drv.din = drv.din | bit if int(a[2]) else drv.din & ~bit
                         return "ok"
+                    if a[0] == "count":
+                        return str(drv.received)
                     if a[0] in ("log", "last"):
                         k = int(a[1]) if len(a) > 1 else len(drv.log)
                         return json.dumps(list(drv.log)[-k:] if k else [])
