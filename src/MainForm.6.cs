@@ -1097,12 +1097,22 @@ namespace TalteVik
             catch { }
             try
             {
+                _record.languageLibrary(_languageSelect);
+            }
+            catch { }
+            try
+            {
                 _softVersion.languageLibrary(_languageSelect);
             }
             catch { }
             try
             {
                 _status.languageLibrary(_languageSelect);
+            }
+            catch { }
+            try
+            {
+                _testEndurance.languageLibrary(_languageSelect);
             }
             catch { }
         }

@@ -780,9 +780,7 @@ namespace TalteVik
                             MessageBox.Show("レコード動作指令値 保存完了");
                             break;
                         case LanguageSel.English:
-                            // The English success text names the continuous motion values even
-                            // though this method saves the record values.
-                            MessageBox.Show("Saving of continuous motion command value is completed");
+                            MessageBox.Show("Saving of record motion command value is completed");
                             break;
                     }
                 }

@@ -10,6 +10,7 @@ namespace TalteVik
     public partial class Record : Form
     {
         MainForm _mainForm;
+        MainForm.LanguageSel _language;
 
         /// <summary>
         /// The main form's parameter table, refreshed through ParamUpdate.
@@ -48,6 +49,8 @@ namespace TalteVik
             _mainForm = mainForm;
             _paramList = paramList;
             _firmNo = firmNo;
+            // The caller passes no language, so the main form's current one is used.
+            languageLibrary(mainForm._languageSelect);
 
             // メインフォームの中央にレコード画面を出す
             Location = new Point((mainForm.Width - Width) / 2, (mainForm.Height - Height) / 2);
@@ -120,29 +123,69 @@ namespace TalteVik
 
                 if (!int.TryParse(ReplayTextBox.Text, out data))
                 {
-                    MessageBox.Show("実行回数を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("実行回数を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the execution count.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
                 else if (!int.TryParse(IntervalTextBox.Text, out data))
                 {
-                    MessageBox.Show("インターバル時間を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("インターバル時間を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the interval time.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
                 else if (!int.TryParse(StartPositionTextBox.Text, out startPosition))
                 {
-                    MessageBox.Show("開始位置を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("開始位置を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the start position.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
                 else if (!int.TryParse(EndPositionTextBox.Text, out endPosition))
                 {
-                    MessageBox.Show("終了位置を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("終了位置を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the end position.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
                 // The periodic mode uses the frequency as the record timer interval, which must
                 // be positive.
                 else if (!int.TryParse(FrequencyTextBox.Text, out frequency) || (PeriodicRadioButton.Checked && frequency <= 0))
                 {
-                    MessageBox.Show("サンプリング周期を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("サンプリング周期を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the sampling period.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
 
@@ -325,6 +368,48 @@ namespace TalteVik
         public void ParamUpdate(string[] paramList)
         {
             _paramList = paramList;
+        }
+
+        //-------------------------------------------------------------------------------------------------
+        // 表示言語切替
+        //-------------------------------------------------------------------------------------------------
+        public void languageLibrary(MainForm.LanguageSel language)
+        {
+            // The start button, direction and count texts come from the main form's status.
+            _language = language;
+            switch (language)
+            {
+                case MainForm.LanguageSel.Japanese:
+                    ReplayLabel.Text = "実行回数 ：";
+                    ReplayUnitLabel.Text = "回";
+                    ReplayCheckBox.Text = "無限繰返し";
+                    IntervalLabel.Text = "インターバル ：";
+                    StartPositionLabel.Text = "開始位置 ：";
+                    EndPositionLabel.Text = "終了位置 ：";
+                    FrequencyLabel.Text = "サンプリング周期 ：";
+                    RecordModeLabel.Text = "記録方法 ：";
+                    InpositionRadioButton.Text = "インポジション";
+                    PeriodicRadioButton.Text = "定周期";
+                    RecordStartButton.Text = "実行";
+                    LoadButton.Text = "読込";
+                    SaveButton.Text = "保存";
+                    break;
+                case MainForm.LanguageSel.English:
+                    ReplayLabel.Text = "Number of times ：";
+                    ReplayUnitLabel.Text = "";
+                    ReplayCheckBox.Text = "Infinite repetition";
+                    IntervalLabel.Text = "Interval ：";
+                    StartPositionLabel.Text = "Start position ：";
+                    EndPositionLabel.Text = "End position ：";
+                    FrequencyLabel.Text = "Sampling period ：";
+                    RecordModeLabel.Text = "Record mode ：";
+                    InpositionRadioButton.Text = "Inposition";
+                    PeriodicRadioButton.Text = "Periodic";
+                    RecordStartButton.Text = "Start";
+                    LoadButton.Text = "Load";
+                    SaveButton.Text = "Save";
+                    break;
+            }
         }
     }
 }

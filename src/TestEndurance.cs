@@ -10,6 +10,7 @@ namespace TalteVik
     public partial class TestEndurance : Form
     {
         MainForm _mainForm;
+        MainForm.LanguageSel _language;
 
         /// <summary>
         /// The main form's parameter table, refreshed through ParamUpdate.
@@ -42,6 +43,8 @@ namespace TalteVik
             _mainForm = mainForm;
             _paramList = paramList;
             _firmNo = firmNo;
+            // The caller passes no language, so the main form's current one is used.
+            languageLibrary(mainForm._languageSelect);
 
             // メインフォームの中央に耐久試験画面を出す
             Location = new Point((mainForm.Width - Width) / 2, (mainForm.Height - Height) / 2);
@@ -111,17 +114,41 @@ namespace TalteVik
 
                 if (!int.TryParse(ReplayTextBox.Text, out data))
                 {
-                    MessageBox.Show("実行回数を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("実行回数を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the execution count.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
                 else if (!int.TryParse(IntervalTextBox.Text, out data))
                 {
-                    MessageBox.Show("インターバル時間を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("インターバル時間を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the interval time.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
                 else if (!int.TryParse(RotationTextBox.Text, out rotation))
                 {
-                    MessageBox.Show("回転数を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    switch (_language)
+                    {
+                        case MainForm.LanguageSel.Japanese:
+                            MessageBox.Show("回転数を設定してください", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        case MainForm.LanguageSel.English:
+                            MessageBox.Show("Please set the number of rotations.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                    }
                     return;
                 }
 
@@ -153,12 +180,12 @@ namespace TalteVik
             if (PauseButton.BackColor == Color.Aquamarine)
             {
                 PauseButton.BackColor = Color.White;
-                PauseButton.Text = "一時停止";
+                PauseButton.Text = (_language == MainForm.LanguageSel.English) ? "Pause" : "一時停止";
             }
             else
             {
                 PauseButton.BackColor = Color.Aquamarine;
-                PauseButton.Text = "再開";
+                PauseButton.Text = (_language == MainForm.LanguageSel.English) ? "Resume" : "再開";
             }
             _mainForm.EndurancePauseChanged(PauseButton.BackColor);
         }
@@ -288,6 +315,44 @@ namespace TalteVik
         public void ParamUpdate(string[] paramList)
         {
             _paramList = paramList;
+        }
+
+        //-------------------------------------------------------------------------------------------------
+        // 表示言語切替
+        //-------------------------------------------------------------------------------------------------
+        public void languageLibrary(MainForm.LanguageSel language)
+        {
+            // The start button, direction and count texts come from the main form's status.
+            _language = language;
+            switch (language)
+            {
+                case MainForm.LanguageSel.Japanese:
+                    ReplayLabel.Text = "実行回数 ：";
+                    ReplayUnitLabel.Text = "回";
+                    ReplayCheckBox.Text = "無限繰返し";
+                    IntervalLabel.Text = "インターバル ：";
+                    RotationLabel.Text = "1動作の回転数 ：";
+                    RotationUnitLabel.Text = "回転";
+                    MailAddressLabel.Text = "メールアドレス ：";
+                    EnduranceStartButton.Text = "実行";
+                    PauseButton.Text = "一時停止";
+                    LoadButton.Text = "読込";
+                    SaveButton.Text = "保存";
+                    break;
+                case MainForm.LanguageSel.English:
+                    ReplayLabel.Text = "Number of times ：";
+                    ReplayUnitLabel.Text = "";
+                    ReplayCheckBox.Text = "Infinite repetition";
+                    IntervalLabel.Text = "Interval ：";
+                    RotationLabel.Text = "Rotations per move ：";
+                    RotationUnitLabel.Text = "turn";
+                    MailAddressLabel.Text = "Mail address ：";
+                    EnduranceStartButton.Text = "Start";
+                    PauseButton.Text = "Pause";
+                    LoadButton.Text = "Load";
+                    SaveButton.Text = "Save";
+                    break;
+            }
         }
     }
 }
