@@ -59,7 +59,8 @@ Control channel (--control PORT, 127.0.0.1, one reply line per request line):
   count (number of command lines received) |
   fw (firmware number, length and sha256 of the last image without the 0x1A pad) |
   version | mode (cmd/boot/isp) | nak <0|1> (1: the boot loader NAKs every block,
-  as for a corrupted one).  'set' writes RAM; the computed status parameters
+  as for a corrupted one) | tunetime <s> (how long $T runs, 1.5 s by default).
+  'set' writes RAM; the computed status parameters
   (alarm, status word, #427, #428) always report the simulated state.
 With --abs-link the second pty sends "P=<pos> T=<turns> S=<single-turn>\\r" every
 200 ms (pos as the $E reply; only the latest line is kept while nobody reads).
@@ -142,6 +143,7 @@ class Driver:
         self.capture, self.capture_next = None, 0.0
         self.samples = []
         self.tuning = False
+        self.tune_s = 1.5                    # how long $T runs (control: tunetime)
 
     # ---------------------------------------------------------------- parameters
     def v2(self):
@@ -379,7 +381,7 @@ class Driver:
             if not self.servo or self.alarm:
                 return "?"
             self.tuning = True
-            self.after(1.5, self.tune_done)
+            self.after(self.tune_s, self.tune_done)
             return None                      # "." comes when tuning ends
         if c == "$t":
             return self.progress(self.tune_lines())
@@ -714,6 +716,9 @@ def control_server(drv, port):
                         return drv.version()
                     if a[0] == "mode":
                         return drv.mode
+                    if a[0] == "tunetime":
+                        drv.tune_s = float(a[1])
+                        return "ok"
                     if a[0] == "nak":
                         drv.nak = a[1] == "1"
                         return "ok"
