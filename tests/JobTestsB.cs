@@ -104,12 +104,6 @@ namespace TalteVik.Tests
         public void ProgramFilesSaveAndLoadAndTheDefaultProgramOutlivesARestart()
         {
             string file = Path.Combine(Path.GetTempPath(), "jobsB_prog_" + System.Diagnostics.Process.GetCurrentProcess().Id + ".txt");
-            // Under MONO_IOMAP=all, Mono 6.8 opens C:\RALREVAN\x as C:/RALREVAN/x but makes and deletes
-            // C:\RALREVAN\ by its literal name, so the folder the program makes for itself on Windows is
-            // made here, and the last default program is removed under both names.
-            string mapped = Path.Combine(Environment.CurrentDirectory, "C:", "RALREVAN");
-            Directory.CreateDirectory(mapped);
-            File.Delete(Path.Combine(mapped, "DefaultProgram.config"));
             File.Delete("C:\\RALREVAN\\DefaultProgram.config");
             using (var app = App.Start("3.02.00", online: false))
             {

@@ -8,18 +8,8 @@ using Xunit;
 
 namespace TalteVik.Tests
 {
-    public class RecordTests : IDisposable
+    public class RecordTests
     {
-        // Under MONO_IOMAP=all file streams map C:\RALREVAN\x to C:/RALREVAN/x while
-        // Directory.CreateDirectory keeps the literal name, so the nested folder the program writes
-        // the CSV into is made here, as an installed C:\RALREVAN would be, and removed again after
-        // the test if it was made here, so that no saved state reaches other tests.
-        readonly bool _made = !Directory.Exists("C:/RALREVAN");
-
-        public RecordTests() { Directory.CreateDirectory("C:/RALREVAN/RecordData"); }
-
-        public void Dispose() { if (_made) Directory.Delete("C:/RALREVAN", true); }
-
         static readonly string[] Boxes = { "ReplayTextBox", "IntervalTextBox", "StartPositionTextBox", "EndPositionTextBox", "FrequencyTextBox" };
 
         static App Start(bool online = true, bool english = false) => App.Start("3.02.00", m =>
