@@ -356,7 +356,7 @@ namespace TalteVik
             }
 
             //グラフスケール
-            GraphScale(interval);
+            GraphScale(interval / 1000);
 
             //グラフスケールリセット用
             graphTextA1 = _chartAreaA.AxisX.Minimum;
@@ -385,9 +385,8 @@ namespace TalteVik
         {
             // グラフ A
             _chartAreaA.AxisX.Minimum = 0;
-            // The X maximum is interval * 500 * _secondConvert, without the /1000 used for the
-            // point X values. When _secondConvert is 1000, 0.5 ms gives 250000, while the last
-            // point sits at 250.
+            // The X maximum is interval * 500 * _secondConvert, the X value of the last (500th)
+            // point; _interval is the capture interval as entered, not multiplied by 1000.
             _chartAreaA.AxisX.Maximum = _interval * 500 * _secondConvert;
             switch (_language)
             {

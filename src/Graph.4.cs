@@ -395,10 +395,11 @@ namespace TalteVik
                         {
                             // Time is i × Capture × 50 / 1000. For example, Capture 2 at sample 10
                             // gives 1. Each sample takes four consecutive entries in graphList and
-                            // dataText. dataText is written in reverse channel order (3, 2, 1, 0),
-                            // and Count must not exceed either list length divided by 4.
+                            // dataText; dataText starts with the upload's reply field, so sample i
+                            // is at i*4+1 to i*4+4 there, as GraphDrawing reads it. dataText is
+                            // written in reverse channel order (4, 3, 2, 1).
                             SW.WriteLine((i * Capture * 50.0 / 1000.0) + @"," + graphList[i * 4] + @"," + graphList[i * 4 + 1] + @"," + graphList[i * 4 + 2] + @"," + graphList[i * 4 + 3]
-                                + @"," + dataText[i * 4 + 3] + @"," + dataText[i * 4 + 2] + @"," + dataText[i * 4 + 1] + @"," + dataText[i * 4 + 0]);
+                                + @"," + dataText[i * 4 + 4] + @"," + dataText[i * 4 + 3] + @"," + dataText[i * 4 + 2] + @"," + dataText[i * 4 + 1]);
                         }
                     }
                     catch

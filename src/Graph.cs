@@ -44,7 +44,7 @@ namespace TalteVik
         private bool graphTextUnificationTriggerB;
         private bool GraphStart;
         private string InputData;
-        private string[][] InputDataList;
+        private string[][] InputDataList = new string[1][];
         private string[] GraphDataList;
         private short _drawGraphData;
         private List<string> csvGraphListX = new List<string>();
@@ -52,7 +52,7 @@ namespace TalteVik
         private List<string> csvGraphListB = new List<string>();
         private List<string> csvGraphListC = new List<string>();
         private List<string> csvGraphListD = new List<string>();
-        private string[] _graphData = new string[4];
+        private string[] _graphData = { "", "", "", "" };
         private string[] _graphDataUnit = new string[4];
         private int[] _graphDataNo = new int[4];
         private double[] _graphXprev = new double[4];
