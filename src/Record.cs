@@ -116,7 +116,8 @@ namespace TalteVik
             int frequency = 0;
             // As in the program window, the button text set each tick from the main form decides
             // the action: "実行"/"Start" starts a run, any other text stops it.
-            if (RecordStartButton.Text == "実行" || RecordStartButton.Text == "Start")
+            bool start = (RecordStartButton.Text == "実行" || RecordStartButton.Text == "Start");
+            if (start)
             {
                 // A cell still being edited is committed first, so that it reaches the step lists.
                 RecordDataGridView.EndEdit();
@@ -189,16 +190,6 @@ namespace TalteVik
                     return;
                 }
 
-                // The run goes through every step in the table, from step 1 to the last one. The
-                // start and end positions are also the positions named in the in-position header.
-                _sampling = true;
-                _mainForm.SamplingStartChanged(true, 2,
-                    "1", _progListA.Count.ToString(),
-                    ReplayTextBox.Text, IntervalTextBox.Text, ReplayCheckBox.Checked,
-                    _progListA, _progListB, _progListC, _progListD,
-                    InpositionRadioButton.Checked,
-                    startPosition, endPosition, frequency,
-                    startPosition, endPosition);
             }
             else
             {
@@ -207,19 +198,21 @@ namespace TalteVik
                 int.TryParse(StartPositionTextBox.Text, out startPosition);
                 int.TryParse(EndPositionTextBox.Text, out endPosition);
                 int.TryParse(FrequencyTextBox.Text, out frequency);
-
-                // The stop call writes the record data of the run to the CSV file. It then builds
-                // a fresh header for the next run; that header is built in the in-position form,
-                // so that the periodic record timer is not started again while nothing runs.
-                _sampling = false;
-                _mainForm.SamplingStartChanged(false, 2,
-                    "1", _progListA.Count.ToString(),
-                    ReplayTextBox.Text, IntervalTextBox.Text, ReplayCheckBox.Checked,
-                    _progListA, _progListB, _progListC, _progListD,
-                    true,
-                    startPosition, endPosition, frequency,
-                    startPosition, endPosition);
             }
+
+            // The run goes through every step in the table, from step 1 to the last one. The
+            // start and end positions are also the positions named in the in-position header.
+            // The stop call writes the record data of the run to the CSV file. It then builds a
+            // fresh header for the next run; that header is built in the in-position form, so
+            // that the periodic record timer is not started again while nothing runs.
+            _sampling = start;
+            _mainForm.SamplingStartChanged(start, 2,
+                "1", _progListA.Count.ToString(),
+                ReplayTextBox.Text, IntervalTextBox.Text, ReplayCheckBox.Checked,
+                _progListA, _progListB, _progListC, _progListD,
+                !start || InpositionRadioButton.Checked,
+                startPosition, endPosition, frequency,
+                startPosition, endPosition);
         }
 
         //-------------------------------------------------------------------------------------------------

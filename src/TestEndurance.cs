@@ -107,7 +107,8 @@ namespace TalteVik
             int rotation = 0;
             // As in the program window, the button text set each tick from the main form decides
             // the action: "実行"/"Start" starts a run, any other text stops it.
-            if (EnduranceStartButton.Text == "実行" || EnduranceStartButton.Text == "Start")
+            bool start = (EnduranceStartButton.Text == "実行" || EnduranceStartButton.Text == "Start");
+            if (start)
             {
                 // A cell still being edited is committed first, so that it reaches the step lists.
                 EnduranceDataGridView.EndEdit();
@@ -152,22 +153,18 @@ namespace TalteVik
                     return;
                 }
 
-                // The run goes through every step in the table, from step 1 to the last one.
-                _mainForm.EnduranceTestStartChanged(true, 1,
-                    "1", _progListA.Count.ToString(),
-                    ReplayTextBox.Text, IntervalTextBox.Text, ReplayCheckBox.Checked,
-                    _progListA, _progListB, _progListC, _progListD,
-                    rotation, MailAddressTextBox.Text);
             }
             else
             {
                 int.TryParse(RotationTextBox.Text, out rotation);
-                _mainForm.EnduranceTestStartChanged(false, 1,
-                    "1", _progListA.Count.ToString(),
-                    ReplayTextBox.Text, IntervalTextBox.Text, ReplayCheckBox.Checked,
-                    _progListA, _progListB, _progListC, _progListD,
-                    rotation, MailAddressTextBox.Text);
             }
+
+            // The run goes through every step in the table, from step 1 to the last one.
+            _mainForm.EnduranceTestStartChanged(start, 1,
+                "1", _progListA.Count.ToString(),
+                ReplayTextBox.Text, IntervalTextBox.Text, ReplayCheckBox.Checked,
+                _progListA, _progListB, _progListC, _progListD,
+                rotation, MailAddressTextBox.Text);
         }
 
         //-------------------------------------------------------------------------------------------------
