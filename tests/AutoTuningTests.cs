@@ -60,9 +60,7 @@ namespace TalteVik.Tests
             using (var app = App.Start("2.20"))
             {
                 // The worker moves in mode 3 only with the servo on.
-                var control = app.Open<TalteVik.Control>("controlToolStripMenuItem", "_control");
-                Ui.Run(() => Ui.Click(control, "ServoButton"));
-                Ui.Until(() => Ui.F<bool>(app.Main, "_servoOn"), "the servo on");
+                app.ServoOn();
 
                 var at = app.Open<AutoTuning>("autoTuningToolStripMenuItem", "_autoTuning");
                 Ui.Run(() =>

@@ -93,9 +93,7 @@ namespace TalteVik.Tests
             using (var app = App.Start("3.02.00"))
             {
                 Ui.Until(() => Lamp(app) == Color.LightGreen, "the green lamp");
-                var control = app.Open<Control>("controlToolStripMenuItem", "_control");
-                Ui.Run(() => Ui.Click(control, "ServoButton"));
-                Ui.Until(() => Ui.F<bool>(app.Main, "_servoOn"), "servo on seen by polling");
+                var control = app.ServoOn();
                 Ui.Run(() =>
                 {
                     Ui.F<TextBox>(control, "InstructionPositionTextBox").Text = "4000";

@@ -34,28 +34,7 @@ namespace TalteVik.Tests
         }
 
         /// <summary>Servo on with the Control window's button, as a user does.</summary>
-        static void ServoOn(App app)
-        {
-            var ctl = app.Open<Control>("controlToolStripMenuItem", "_control");
-            Ui.Run(() => Ui.Click(ctl, "ServoButton"));
-            Ui.Until(() => Ui.F<bool>(app.Main, "_servoOn"), "servo on");
-        }
 
-        /// <summary>
-        /// The save and load buttons open MainForm's own file dialog, a modal form under Mono: the
-        /// path is typed into it and its Open/Save button pressed, as a user does.
-        /// </summary>
-        static void FileDialog(string path)
-        {
-            Form box = null;
-            Ui.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)) != null, "the file dialog");
-            Ui.Run(() =>
-            {
-                var dialog = box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                Ui.F<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Ui.F<Button>(dialog, "openSaveButton").PerformClick();
-            });
-        }
 
         static int Count(Form f)
         {
@@ -71,7 +50,7 @@ namespace TalteVik.Tests
             using (var app = Start())
             {
                 var te = Open(app);
-                ServoOn(app);
+                app.ServoOn();
                 Ui.Run(() =>
                 {
                     var g = Ui.F<DataGridView>(te, "EnduranceDataGridView");
@@ -119,12 +98,12 @@ namespace TalteVik.Tests
                     var te = Open(app);
                     Fill(te, true, "9", "300", "4", "a@b.example");
                     Ui.Post(() => Ui.Click(te, "SaveButton"));
-                    FileDialog(file);
+                    Ui.FileDialog(file);
                     Assert.Contains("保存完了", Ui.Answer());
 
                     Fill(te, false, "1", "1", "1", "x");
                     Ui.Post(() => Ui.Click(te, "LoadButton"));
-                    FileDialog(file);
+                    Ui.FileDialog(file);
                     Assert.Contains("読込完了", Ui.Answer());
                     AssertShows(te, true, "9", "300", "4", "a@b.example");
                 }

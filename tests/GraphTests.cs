@@ -288,20 +288,6 @@ namespace TalteVik.Tests
             }
         }
 
-        /// <summary>Answers Mono's modal file dialog with a path, as a user types it and presses Open.</summary>
-        static void ChooseFile(string path)
-        {
-            Form box = null;
-            Ui.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)) != null, "the file dialog");
-            Ui.Run(() =>
-            {
-                var all = new System.Collections.Generic.List<System.Windows.Forms.Control>();
-                void Walk(System.Windows.Forms.Control c) { foreach (System.Windows.Forms.Control k in c.Controls) { all.Add(k); Walk(k); } }
-                Walk(box);
-                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
-                all.OfType<Button>().First(b => b == box.AcceptButton).PerformClick();
-            });
-        }
 
         [Fact]
         public void MapLoadFillsTheChannelPickersAndAPickWritesItsAddress()
@@ -319,7 +305,7 @@ namespace TalteVik.Tests
                 var g = Open(app);
                 Assert.False(Ui.Get(() => C<CheckBox>(g, "GraphAdd1CheckBox").Enabled));
                 Ui.Post(() => Ui.Click(g, "MapLoadButton"));
-                ChooseFile(map);
+                Ui.FileDialog(map);
                 Ui.Until(() => C<ComboBox>(g, "GraphAdd1ComboBox").Items.Count == 4, "the symbols");
                 Assert.Equal(new[] { "gs4__pos_err", "gs2_count", "gf4_trqref" },
                     Ui.Get(() => C<ComboBox>(g, "GraphAdd4ComboBox").Items.Cast<object>().Skip(1).Select(o => o.ToString()).ToArray()));

@@ -40,19 +40,6 @@ namespace TalteVik.Tests
             throw new TimeoutException("boxes: " + string.Join(" / ", texts));
         }
 
-        /// <summary>Fills the path into Mono's modal file dialog and presses its Open/Save button.</summary>
-        static void FileDialog(string path)
-        {
-            Form dlg = null;
-            Ui.Until(() => (dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f.GetType().Name == "DialogForm")) != null, "the file dialog");
-            Ui.Run(() =>
-            {
-                var owner = dlg.GetType().GetField("owner", Any).GetValue(dlg);
-                var t = typeof(System.Windows.Forms.FileDialog);
-                ((ComboBox)t.GetField("fileNameComboBox", Any).GetValue(owner)).Text = path;
-                t.GetMethod("OnClickOpenSaveButton", Any).Invoke(owner, new object[] { null, EventArgs.Empty });
-            });
-        }
 
         /// <summary>Holds or releases Shift+Ctrl in Mono's X11 keyboard state, which Control.ModifierKeys reads.</summary>
         static void ShiftCtrl(bool down)
@@ -161,7 +148,7 @@ namespace TalteVik.Tests
             using (var app = App.Start("3.02.00"))
             {
                 Ui.Post(() => Ui.Click(app.Main, "saveToolStripMenuItem"));
-                FileDialog(path);
+                Ui.FileDialog(path);
                 var boxes = Boxes(t => DialogResult.OK, () => File.Exists(path) && Ui.F<bool>(app.Main, "bgWorkerBool"));
                 Assert.Contains(boxes, b => b.Contains("パラメータ出力完了"));
                 var lines = File.ReadAllLines(path);
@@ -173,7 +160,7 @@ namespace TalteVik.Tests
 
                 File.WriteAllLines(path, lines.Select(l => l == "#106,1500" ? "#106,1200" : l));
                 Ui.Post(() => Ui.Click(app.Main, "loadToolStripMenuItem"));
-                FileDialog(path);
+                Ui.FileDialog(path);
                 boxes = Boxes(t => DialogResult.OK, () => Ui.F<bool>(app.Main, "bgWorkerBool"));
                 Assert.Contains(boxes, b => b.Contains("上記ファイルのパラメータを転送します"));
                 Assert.Contains(boxes, b => b.Contains("パラメータ転送完了"));
@@ -192,7 +179,7 @@ namespace TalteVik.Tests
             using (var app = App.Start("3.02.00"))
             {
                 Ui.Post(() => Ui.Click(app.Main, "loadToolStripMenuItem"));
-                FileDialog(path);
+                Ui.FileDialog(path);
                 var boxes = Boxes(t => DialogResult.OK, () => true);
                 Assert.Single(boxes);
                 Assert.Contains("パラメータデータ 読込失敗", boxes[0]);
@@ -365,7 +352,7 @@ namespace TalteVik.Tests
                 File.WriteAllLines(path, file);
 
                 Ui.Post(() => Ui.Click(app.Main, "loadToolStripMenuItem"));
-                FileDialog(path);
+                Ui.FileDialog(path);
                 var boxes = Boxes(t => DialogResult.OK, () => Ui.F<bool>(app.Main, "bgWorkerBool"));
                 Assert.Contains(boxes, b => b.Contains("異なるファーム（3.00.00）"));
                 Assert.Contains(boxes, b => b.Contains("パラメータ転送完了"));

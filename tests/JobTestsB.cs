@@ -38,17 +38,6 @@ namespace TalteVik.Tests
 
         static void Text(Form f, string box, string text) => Ui.F<TextBox>(f, box).Text = text;
 
-        /// <summary>Fills the open or save dialog's file name as a user types it and presses its OK button.</summary>
-        static void FileDialog(string path)
-        {
-            Form box = null;
-            Ui.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)) != null, "the file dialog");
-            Ui.Run(() =>
-            {
-                box.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
-                ((Button)box.AcceptButton).PerformClick();
-            });
-        }
 
         static string[] Row(ProgAction p, int row) =>
             Ui.Get(() => Enumerable.Range(1, 4).Select(c => Convert.ToString(Grid(p)[c, row].Value)).ToArray());
@@ -118,7 +107,7 @@ namespace TalteVik.Tests
                     Ui.F<RadioButton>(p, "SpeedUnitRadioButtonA").Checked = true;
                 });
                 Ui.Post(() => Ui.Click(app.Main, "saveProgToolStripMenuItem"));
-                FileDialog(file);
+                Ui.FileDialog(file);
                 Assert.Contains("保存完了", Ui.Answer());
                 var lines = File.ReadAllLines(file);
                 Assert.Equal(201, lines.Length);
@@ -127,7 +116,7 @@ namespace TalteVik.Tests
 
                 Ui.Run(() => { Step(p, 4, "A", "1", "1"); Text(p, "ReplayTextBox", "1"); });
                 Ui.Post(() => Ui.Click(app.Main, "loadProgToolStripMenuItem"));
-                FileDialog(file);
+                Ui.FileDialog(file);
                 Assert.Contains("読込完了", Ui.Answer());
                 Assert.Equal(new[] { "I", "-300", "20", "Time" }, Row(p, 4));
                 Assert.Equal("7", Ui.Get(() => Ui.F<TextBox>(p, "ReplayTextBox").Text));

@@ -29,34 +29,13 @@ namespace TalteVik.Tests
         });
 
         /// <summary>Servo on with the Control window's button, as a user does.</summary>
-        static void ServoOn(App app)
-        {
-            var ctl = app.Open<Control>("controlToolStripMenuItem", "_control");
-            Ui.Run(() => Ui.Click(ctl, "ServoButton"));
-            Ui.Until(() => Ui.F<bool>(app.Main, "_servoOn"), "servo on");
-        }
 
-        /// <summary>
-        /// The save and load buttons open MainForm's own file dialog, a modal form under Mono: the
-        /// path is typed into it and its Open/Save button pressed, as a user does.
-        /// </summary>
-        static void FileDialog(string path)
-        {
-            Form box = null;
-            Ui.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)) != null, "the file dialog");
-            Ui.Run(() =>
-            {
-                var dialog = box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                Ui.F<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Ui.F<Button>(dialog, "openSaveButton").PerformClick();
-            });
-        }
 
         /// <summary>Starts a run of two steps, out to 10000 and back to 0, in the given mode.</summary>
         static Record Run(App app, bool periodic, string replay)
         {
             var rec = Open(app);
-            ServoOn(app);
+            app.ServoOn();
             Ui.Run(() =>
             {
                 var g = Ui.F<DataGridView>(rec, "RecordDataGridView");
@@ -184,12 +163,12 @@ namespace TalteVik.Tests
                     var rec = Open(app);
                     Fill(rec, true, "9", "300", "-500", "4000", "20");
                     Ui.Post(() => Ui.Click(rec, "SaveButton"));
-                    FileDialog(file);
+                    Ui.FileDialog(file);
                     Assert.Contains("Saving of record motion command value is completed", Ui.Answer());
 
                     Fill(rec, false, "1", "1", "1", "1", "1");
                     Ui.Post(() => Ui.Click(rec, "LoadButton"));
-                    FileDialog(file);
+                    Ui.FileDialog(file);
                     Assert.Contains("Reading of record motion command value is completed", Ui.Answer());
                     Assert.Equal(new[] { "9", "300", "-500", "4000", "20" }, Boxes.Select(b => Text(rec, b)));
                     Assert.True(Ui.Get(() => Ui.F<CheckBox>(rec, "ReplayCheckBox").Checked));
