@@ -1013,7 +1013,7 @@ namespace TalteVik
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1100, 700);
+            this.ClientSize = new System.Drawing.Size(1100, 780);
             this.Controls.Add(this.MainPanel);
             this.Controls.Add(this.InfoPanel);
             this.Controls.Add(this.statusStrip);

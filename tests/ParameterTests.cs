@@ -67,6 +67,18 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void WindowLiesWholeInsideTheMainPanel()
+        {
+            using (var app = App.Start("3.02.00"))
+            {
+                var p = Open(app);
+                var panel = Ui.F<Panel>(app.Main, "MainPanel");
+                Assert.Same(panel, Ui.Get(() => p.Parent));
+                Assert.True(Ui.Get(() => panel.ClientRectangle.Contains(p.Bounds)), Ui.Get(() => p.Bounds + " in " + panel.ClientRectangle));
+            }
+        }
+
+        [Fact]
         public void TransferSendsTheChangedRowsOfTheSelectedTab()
         {
             using (var app = App.Start("3.02.00"))
