@@ -137,11 +137,10 @@ namespace TalteVik
         // *****************************************************************
         private void AprButton_Click(object sender, EventArgs e)
         {
-            AprSerialPort = new SerialPort(AprComNoComboBox.Text, int.Parse(AprBaudRateComboBox.Text),
-                                           Parity.None, 8, StopBits.One);
-
             try
             {   // ｼﾘｱﾙﾎﾟｰﾄを開く
+                AprSerialPort = new SerialPort(AprComNoComboBox.Text, int.Parse(AprBaudRateComboBox.Text),
+                                               Parity.None, 8, StopBits.One);
                 // DTR and RTS are raised only after the port is open.
                 AprSerialPort.Open();
                 AprSerialPort.DtrEnable = true;
@@ -174,12 +173,17 @@ namespace TalteVik
             try
             {
                 string szReceive = "";
-                // Each pass reads only the bytes already buffered, and there is no wait between
-                // passes. The loop stops at the first pass that decodes to non-empty text.
+                // Each pass reads only the bytes already buffered, and waits for a fifth of the
+                // read timeout first when nothing is buffered yet. The loop stops at the first pass
+                // that decodes to non-empty text.
                 for (int retryCount = 0; retryCount < 5; retryCount++)          //最大5回までリトライ
                 {
                     try
                     {
+                        if (AprSerialPort.BytesToRead == 0)
+                        {
+                            System.Threading.Thread.Sleep(AprSerialPort.ReadTimeout / 5);
+                        }
                         byte[] recData = new byte[AprSerialPort.BytesToRead];
                         //読み出し
                         AprSerialPort.Read(recData, 0, AprSerialPort.BytesToRead);
