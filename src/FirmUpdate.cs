@@ -453,11 +453,11 @@ namespace TalteVik
             switch (_language)
             {
                 case MainForm.LanguageSel.Japanese:
-                    firmWriteLabel.Text = "処理中...";
+                    firmSingleWriteLabel.Text = "処理中...";
                     break;
 
                 case MainForm.LanguageSel.English:
-                    firmWriteLabel.Text = "Processing...";
+                    firmSingleWriteLabel.Text = "Processing...";
                     break;
             }
 
@@ -503,15 +503,15 @@ namespace TalteVik
                 second = firstSecond = (int)DateTime.Now.Second;
 
                 //COM探し終わるまで
-                backText = firmWriteLabel.Text;
+                backText = firmSingleWriteLabel.Text;
 
                 switch (_language)
                 {
                     case MainForm.LanguageSel.Japanese:
-                        firmWriteLabel.Text = "COM検索中...";
+                        firmSingleWriteLabel.Text = "COM検索中...";
                         break;
                     case MainForm.LanguageSel.English:
-                        firmWriteLabel.Text = "COM searching...";
+                        firmSingleWriteLabel.Text = "COM searching...";
                         break;
                 }
                 while ((_serialPort.IsOpen) == false)
@@ -551,36 +551,36 @@ namespace TalteVik
                         case MainForm.LanguageSel.Japanese:
                             MessageBox.Show("COMが見つかりません。", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                            firmWriteLabel.Text = "失敗";
+                            firmSingleWriteLabel.Text = "失敗";
 
                             break;
 
                         case MainForm.LanguageSel.English:
                             MessageBox.Show("COM not found", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                            firmWriteLabel.Text = "Failure";
+                            firmSingleWriteLabel.Text = "Failure";
 
                             break;
                     }
 
                     //赤色にする
-                    firmWriteLabel.ForeColor = Color.Red;
+                    firmSingleWriteLabel.ForeColor = Color.Red;
 
                     return;
                 }
                 else
                 {
-                    firmWriteLabel.Text = backText;
+                    firmSingleWriteLabel.Text = backText;
 
                     switch (_language)
                     {
                         case MainForm.LanguageSel.Japanese:
-                            firmWriteLabel.Text = "ファーム書込中...";
+                            firmSingleWriteLabel.Text = "ファーム書込中...";
 
                             break;
 
                         case MainForm.LanguageSel.English:
-                            firmWriteLabel.Text = "Firmware writing...";
+                            firmSingleWriteLabel.Text = "Firmware writing...";
 
                             break;
                     }
@@ -597,11 +597,11 @@ namespace TalteVik
                         switch (_language)
                         {
                             case MainForm.LanguageSel.Japanese:
-                                firmWriteLabel.Text = "失敗";
+                                firmSingleWriteLabel.Text = "失敗";
                                 break;
 
                             case MainForm.LanguageSel.English:
-                                firmWriteLabel.Text = "Failure";
+                                firmSingleWriteLabel.Text = "Failure";
                                 break;
                         }
 
@@ -612,11 +612,11 @@ namespace TalteVik
                         switch (_language)
                         {
                             case MainForm.LanguageSel.Japanese:
-                                firmWriteLabel.Text = "完了";
+                                firmSingleWriteLabel.Text = "完了";
                                 break;
 
                             case MainForm.LanguageSel.English:
-                                firmWriteLabel.Text = "Complete";
+                                firmSingleWriteLabel.Text = "Complete";
                                 break;
                         }
 

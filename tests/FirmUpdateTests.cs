@@ -155,7 +155,7 @@ namespace TalteVik.Tests
                 Ui.Post(() => Ui.Click(fu, "firmSingleWriteButton"));
                 Assert.Contains("BOOTモード", Ui.Answer());
                 WaitMessage(app);
-                Assert.Equal("完了", F<Label>(fu, "firmWriteLabel").Text);
+                Assert.Equal("完了", F<Label>(fu, "firmSingleWriteLabel").Text);
                 Assert.Equal($"fw=30203 len=300 sha256={Sha(main)} loader_len=200", app.Sim.Ask("fw"));
                 Assert.Contains("<0x86 ISP>", app.Sim.Ask("log"));
                 File.Delete(isp);
