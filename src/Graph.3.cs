@@ -283,7 +283,7 @@ namespace TalteVik
                             break;
                         case MainForm.LanguageSel.English:
                             //いろいろ設定(表示が必ず4つになる設定をしたいため、設定が必要な場合はメッセージで警告)
-                            System.Windows.Forms.MessageBox.Show("");
+                            System.Windows.Forms.MessageBox.Show("The graph data for drawing must be four." + Environment.NewLine + "Please set #902 so that four graph data are selected.", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                             break;
                     }
 
