@@ -649,6 +649,9 @@ namespace TalteVik
 								if (read1.Substring(0, 3) == "  _")//変数名のみ頭に２つのスペース挿入
 								{
 									read2 = _streamReader.ReadLine();
+									// The address is taken before any list or combo is touched, so
+									// a short or missing address line adds nothing.
+									string mapAddr = read2.Substring(34, 8);
 									// The 3-character prefix sets the size code: gs1 and gu1 give
 									// 0, gs2 and gu2 give 1, gs4 and gu4 give 2, and gf4 gives 3.
 									// Other prefixes are not listed.
@@ -661,7 +664,7 @@ namespace TalteVik
 											GraphAdd2ComboBox.Items.Add(read1.Substring(3));
 											GraphAdd3ComboBox.Items.Add(read1.Substring(3));
 											GraphAdd4ComboBox.Items.Add(read1.Substring(3));
-											_graphMapAddr.Add(read2.Substring(34, 8));
+											_graphMapAddr.Add(mapAddr);
 											_graphMapSize.Add("0");
 											// graphMapCounter counts accepted symbols, so after
 											// the increment it equals the new row's index in the
@@ -678,7 +681,7 @@ namespace TalteVik
 											GraphAdd3ComboBox.Items.Add(read1.Substring(3));//変数名のみ頭のスペース削除後挿入
 											GraphAdd4ComboBox.Items.Add(read1.Substring(3));//変数名のみ頭のスペース削除後挿入
 											//アドレス追加
-											_graphMapAddr.Add(read2.Substring(34, 8));//次行の34~後の8文字（アドレス）
+											_graphMapAddr.Add(mapAddr);//次行の34~後の8文字（アドレス）
 											_graphMapSize.Add("1");//byte数
 											graphMapCounter++;
 											break;
@@ -693,7 +696,7 @@ namespace TalteVik
 											GraphAdd3ComboBox.Items.Add(read1.Substring(3));//変数名のみ頭のスペース削除後挿入
 											GraphAdd4ComboBox.Items.Add(read1.Substring(3));//変数名のみ頭のスペース削除後挿入
 											//アドレス追加
-											_graphMapAddr.Add(read2.Substring(34, 8));//次行の34~後の8文字（アドレス）
+											_graphMapAddr.Add(mapAddr);//次行の34~後の8文字（アドレス）
 											switch(read1.Substring(3, 3))
 											{
 												case "gs4":
