@@ -1254,7 +1254,7 @@ namespace TalteVik
 
 
                 // リアルタイムデータ採取カウンタアップ処理
-                if (inputChk == 1)
+                if (inputChk > 0)
                 {
                     GraphRealtimeCount++;
                 }
