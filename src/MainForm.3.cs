@@ -462,7 +462,7 @@ namespace TalteVik
 			}
 			string text2;
 			// With the servo on, it is turned off to clear the counter and turned back on only if
-			// the clear succeeded. If the first servo off fails, nothing is reported.
+			// the clear succeeded. If the first servo off fails, that failure is reported.
 			if (_servoOn == true)
 			{
 				text2 = CommandSendReceive("$F", 1, false);
@@ -484,6 +484,18 @@ namespace TalteVik
 								text = "Counter clear failed";
 								break;
 						}
+					}
+				}
+				else
+				{
+					switch (_languageSelect)
+					{
+						case LanguageSel.Japanese:
+							text = "サーボOFF失敗";
+							break;
+						case LanguageSel.English:
+							text = "Servo OFF failed";
+							break;
 					}
 				}
 			}
