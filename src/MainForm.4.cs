@@ -23,10 +23,11 @@ namespace TalteVik
 			// lists are cleared each time.
 			for (int i = 0; (!autoSave && (i < 5)); i++)
 			{
+				StreamReader sReader = null;
 				try
 				{
 					string tPath = "C:\\RALREVAN\\" + "DefaultProgram.config";
-					StreamReader sReader = new StreamReader(tPath, Encoding.GetEncoding("shift_jis"));
+					sReader = new StreamReader(tPath, Encoding.GetEncoding("shift_jis"));
 					for (Int16 LPnum = 0; LPnum < 5; LPnum++)
 					{
 						if (_progList[LPnum] != null)
@@ -158,6 +159,10 @@ namespace TalteVik
 				}
 				catch
 				{
+					if (sReader != null)
+					{
+						sReader.Close();
+					}
 					autoSave = false;
 				}
 			}
@@ -737,7 +742,7 @@ namespace TalteVik
 								this.ComDelayDefine = this._comDelayDefine_V2;
 								this.ComDelayRealtime = this._comDelayRealtime_V2;
 							}
-							else
+							else if (Command.StartsWith("155="))
 							{
 								this.ComDelayDefine = this._comDelayDefine_V1;
 								this.ComDelayRealtime = this._comDelayRealtime_V1;
