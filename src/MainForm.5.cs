@@ -223,6 +223,7 @@ namespace TalteVik
                             {
                                 if ((l = s.IndexOf(",")) <= 0)
                                 {
+                                    j--;
                                     continue;
                                 }
                             }
@@ -305,11 +306,10 @@ namespace TalteVik
                     firmVer2 = Math.Round(double.Parse(firmVer1) / 10000, 4, MidpointRounding.AwayFromZero);
                 }
 
-                // Rejects the file when its version and its marker parameters do not agree. Below
-                // 3.00, versions of 2.11 and up must carry 158 and 159 in #158 and #159, and
-                // exactly 2.11 may instead carry 0 and 0. From 3.00 up, the file must carry 198
-                // and 199 either at #998/#999 or at #908/#909. From 3.00 up, any unreadable value
-                // also rejects the file.
+                // Rejects the file when a value could not be read or when its version and its
+                // marker parameters do not agree. Below 3.00, only a 2.11 file must carry 158 and
+                // 159, or 0 and 0, in #158 and #159 (later 2.x drives use #158/#159 as parameters).
+                // From 3.00 up, the file must carry 198 and 199 either at #998/#999 or at #908/#909.
                 if ((firmVer2 * 100 < 300 &&
                         !((!ValueReadError && (!(firmVer2 * 100 >= 211) || (ParamData[158] == "158" && ParamData[159] == "159")))
                         || (!ValueReadError && (firmVer2 * 100 != 211 || (ParamData[158] == "0" && ParamData[159] == "0")))))
