@@ -182,7 +182,7 @@ namespace TalteVik
                 else
                 {
                     // This branch handles strings with no second dot. convInt stays at or below 0
-                    // here, which makes the third stage below set _firmNoSub to 0.
+                    // here, which makes the third stage below set _firmNoSub to 0 from 300 on.
                     if (_firmNo >= 300)
                     {
                         _firmNo += Int32.Parse(_str);
@@ -265,7 +265,10 @@ namespace TalteVik
                 }
                 else
                 {
-                    _firmNoSub = 0;
+                    if (_firmNo >= 300)
+                    {
+                        _firmNoSub = 0;
+                    }
                 }
             }
             catch
