@@ -93,6 +93,7 @@ namespace TalteVik
                 // loop, so only EOT is sent.
                 while (_dataLeft > 0)//blockの番号+blocknoの反転は常時送る
                 {
+                    fc = 0x00;
                     // Percent of the file already sent, e.g. 1000 bytes with 744 left gives 100 -
                     // 74400/1000 = 26. numbytes is nonzero here because the loop only runs when
                     // the file has data.
@@ -297,6 +298,7 @@ namespace TalteVik
                 byte _packNumber = (byte)0x01;
                 _firmUpdate.firmUpdateProgressBar.Visible = true;
                 while (_dataLeft > 0){
+                    fc = 0x00;
                     ushort ushortProg1 = (ushort)(100 - (_dataLeft * 100) / numbytes);
                     _firmUpdate.firmUpdateProgressBar.Value = ushortProg1;
                     sendDatab[1] = _packNumber;
