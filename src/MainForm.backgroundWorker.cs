@@ -7,6 +7,9 @@ namespace TalteVik {
 
     //-----Backgroundworker に各種状態取得処理を記述（ループ読み込み処理）-----
     partial class MainForm : Form {
+        // Last interval-clock reading taken after a counted minute wrap.
+        private int _continuePrevNowTime;
+
         //-----DoWork 時の処理（各種状態の取得、表示）-----
         private void backgroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e) {
             // Polls until cancelled; each pass reads driver state, runs any active motion program,
@@ -639,9 +642,10 @@ namespace TalteVik {
                                         // each wrap adds one minute through ContinueMultiTime so
                                         // longer intervals are measured correctly.
                                         ContinueNowTime = (1000 * DateTime.Now.Second) + DateTime.Now.Millisecond;
-                                        if (ContinueNowTime < ContinueLastTime) {
+                                        if (ContinueNowTime < (ContinueMultiTime == 0 ? ContinueLastTime : _continuePrevNowTime)) {
                                             ContinueMultiTime++;
                                         }
+                                        _continuePrevNowTime = ContinueNowTime;
 
                                         // Auto-tuning takes its interval from its own setting
                                         // rather than from elapsed time.
@@ -856,7 +860,7 @@ namespace TalteVik {
                                         }
                                     }
                                     else {
-                                        if (Math.Abs(NowPosition - LastPosition) <= CommandParamLoad(102)) {
+                                        if (Math.Abs(NowPosition - LastPosition) <= CommandParamLoad(103)) {
                                             ContinueMode = false;
                                         }
                                     }
