@@ -2925,7 +2925,7 @@ namespace TalteVik
 
 					case MainForm.LanguageSel.English:
 						Result = System.Windows.Forms.MessageBox.Show("Transfer parameters. Is it OK?",
-							"Confirmation",MessageBoxButtons.OKCancel,MessageBoxIcon.Warning);
+							"Confirmation",MessageBoxButtons.YesNo,MessageBoxIcon.Warning);
 						break;
 
 					default:
@@ -2947,7 +2947,7 @@ namespace TalteVik
 
 						case MainForm.LanguageSel.English:
 							ParameterSaveResult = System.Windows.Forms.MessageBox.Show("Transfer parameters. Is it OK?",
-								"Confirmation",MessageBoxButtons.OKCancel,MessageBoxIcon.Warning);
+								"Confirmation",MessageBoxButtons.YesNo,MessageBoxIcon.Warning);
 							break;
 
 						default:
