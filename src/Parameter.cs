@@ -1252,7 +1252,7 @@ namespace TalteVik
 
                 case 8:
                     indexStart = 110;
-                    indexEnd = _mainForm._paraNoValueMax;
+                    indexEnd = _mainForm._paraNoValueMax - 1;
 
                     if (_mainForm.DLL_developer)
                     {
