@@ -484,6 +484,11 @@ namespace TalteVik
                     Param113_114_115_116ComboBoxA.Items.Add(
                         "TrqDIR : Inversion of current command direction"
                     );
+                    if (_firmNo >= 212)
+                    {
+                        Param113_114_115_116ComboBoxA.Items.Add("JOGCW ： JOG operation (CW direction)");
+                        Param113_114_115_116ComboBoxA.Items.Add("JOGCCW ： JOG operation (CCW direction)");
+                    }
                     break;
             }
             switch (language)
@@ -527,6 +532,11 @@ namespace TalteVik
                     Param113_114_115_116ComboBoxB.Items.Add(
                         "TrqDIR : Inversion of current command direction"
                     );
+                    if (_firmNo >= 212)
+                    {
+                        Param113_114_115_116ComboBoxB.Items.Add("JOGCW ： JOG operation (CW direction)");
+                        Param113_114_115_116ComboBoxB.Items.Add("JOGCCW ： JOG operation (CCW direction)");
+                    }
                     break;
             }
             switch (language)
@@ -570,6 +580,11 @@ namespace TalteVik
                     Param113_114_115_116ComboBoxC.Items.Add(
                         "TrqDIR : Inversion of current command direction"
                     );
+                    if (_firmNo >= 212)
+                    {
+                        Param113_114_115_116ComboBoxC.Items.Add("JOGCW ： JOG operation (CW direction)");
+                        Param113_114_115_116ComboBoxC.Items.Add("JOGCCW ： JOG operation (CCW direction)");
+                    }
                     break;
             }
             switch (language)
@@ -613,6 +628,11 @@ namespace TalteVik
                     Param113_114_115_116ComboBoxD.Items.Add(
                         "TrqDIR : Inversion of current command direction"
                     );
+                    if (_firmNo >= 212)
+                    {
+                        Param113_114_115_116ComboBoxD.Items.Add("JOGCW ： JOG operation (CW direction)");
+                        Param113_114_115_116ComboBoxD.Items.Add("JOGCCW ： JOG operation (CCW direction)");
+                    }
                     Param113_114_115_116Button.Text = "Confirm";
                     break;
             }
