@@ -129,6 +129,10 @@ namespace TalteVik
                 case MainForm.LanguageSel.English:
                     switch (_almHisNo)
                     {
+                        case 0:
+                            paramVal_str_DIN[0] = "Alarm status";
+                            break;
+
                         case 1:
                             paramVal_str_DIN[0] = "Alarm history 1 (Previous alarm)";
                             break;
@@ -153,8 +157,12 @@ namespace TalteVik
                             break;
                     }
 
-                    paramVal_str_DIN[2] = "The alarm content is displayed. It is automatically written at alarm reset." + Environment.NewLine
-                                        + "＜Contents＞ bit14(7SEG[f]) Absolute setting error" + Environment.NewLine
+                    if (_almHisNo == 0)
+                        paramVal_str_DIN[2] = "The current alarm content is displayed." + Environment.NewLine;
+                    else
+                        paramVal_str_DIN[2] = "The alarm content is displayed. It is automatically written at alarm reset." + Environment.NewLine;
+
+                    paramVal_str_DIN[2] += "＜Contents＞ bit14(7SEG[f]) Absolute setting error" + Environment.NewLine
                                         + "　　　　　　 bit13(7SEG[e]) Emergency Stop" + Environment.NewLine
                                         + "　　　　　　 bit12(7SEG[d]) Electronic thermal error" + Environment.NewLine
                                         + "　　　　　　 bit10(7SEG[b]) Low voltage error" + Environment.NewLine
@@ -288,7 +296,10 @@ namespace TalteVik
                             break;
 
                         case 4:
-                            paramVal_str_Din[3] = "11";
+                            if (((_firmNo == 302) && ((_firmNoSub == 0) && (_firmNoSubTxtChar[0] == '@') || (_firmNoSub >= 1))) || (_firmNo >= 303))
+                                paramVal_str_Din[3] = "1";
+                            else
+                                paramVal_str_Din[3] = "11";
                             paramVal_str_Din[2] = "Mode selection of the general purpose digital input pin (CN4 11pin) is performed (Active low)." + Environment.NewLine;
                             break;
 
