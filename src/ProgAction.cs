@@ -785,7 +785,7 @@ namespace TalteVik
             {
             }
 
-            // The rules below act on the current cell's row, not on e.RowIndex. A "#" row gets
+            // The rules below act on the row of the changed cell, e.RowIndex. A "#" row gets
             // Position editable and Velocity locked and filled with "///". "A" or "I" unlocks both
             // and clears a leftover "///". Anything else locks both and turns the row red.
             if (_startProgList == false)
@@ -793,48 +793,48 @@ namespace TalteVik
                 try
                 {
                     // データグリッド表の操作の前処理
-                    if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[1].Value.ToString() == "#")
+                    if (ContinueMovingDataGridView.Rows[e.RowIndex].Cells[1].Value.ToString() == "#")
                     {
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = false;
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].ReadOnly = true;
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value = _readOnlyValue;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = false;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].ReadOnly = true;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value = _readOnlyValue;
 
-                        if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor == Color.Red)
-                            ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = Color.Black;
+                        if (ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor == Color.Red)
+                            ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Black;
                     }
-                    else if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[1].Value.ToString() == "A" || ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[1].Value.ToString() == "I")
+                    else if (ContinueMovingDataGridView.Rows[e.RowIndex].Cells[1].Value.ToString() == "A" || ContinueMovingDataGridView.Rows[e.RowIndex].Cells[1].Value.ToString() == "I")
                     {
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = false;
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].ReadOnly = false;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = false;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].ReadOnly = false;
 
-                        if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value != null)
+                        if (ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value != null)
                         {
-                            if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value.ToString() == _readOnlyValue)
-                                ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value = "";
+                            if (ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString() == _readOnlyValue)
+                                ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value = "";
                         }
 
-                        if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor == Color.Red)
-                            ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = Color.Black;
+                        if (ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor == Color.Red)
+                            ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Black;
                     }
                     else
                     {
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = true;
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].ReadOnly = true;
-                        ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = Color.Red;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = true;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].ReadOnly = true;
+                        ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Red;
                     }
                 }
                 catch
                 {
                     // A Mode cell holding null ends up here, and the row is treated as having no
                     // mode.
-                    ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = true;
-                    ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].ReadOnly = true;
-                    if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value != null)
+                    ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = true;
+                    ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].ReadOnly = true;
+                    if (ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value != null)
                     {
-                        if (ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value.ToString() == _readOnlyValue)
-                            ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value = "";
+                        if (ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString() == _readOnlyValue)
+                            ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value = "";
                     }
-                    ContinueMovingDataGridView.Rows[ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = Color.Red;
+                    ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Red;
                 }
             }
         }
@@ -858,9 +858,8 @@ namespace TalteVik
                 if (speedUnit == "rpm") SpeedUnitRadioButtonA.Checked = true;
                 else SpeedUnitRadioButtonB.Checked = true;
 
-                // Each assigned cell raises CellValueChanged, which re-applies the Mode rules only
-                // to the current cell's row. Locks and red text on the other rows are not rebuilt
-                // here. A null Fin. value throws and ends the loop at that row.
+                // Each assigned cell raises CellValueChanged, which re-applies the Mode rules to
+                // that cell's row. A null Fin. value throws and ends the loop at that row.
                 for (int R = 0; R < 200; R++)
                 {
                     ContinueMovingDataGridView.Rows[R].Cells[0].Value = _mainForm._progList[0][R];
