@@ -106,6 +106,30 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void ModelOkInEnglishAppliesTheModelWhenTheUserAgrees()
+        {
+            using (var app = App.Start("3.02.00"))
+            {
+                Ui.Run(() => Ui.Click(app.Main, "EnglishToolStripMenuItem"));
+                var model = app.Open<Model>("modelForm", "_model");
+                Ui.Run(() =>
+                {
+                    Ui.F<ComboBox>(model, "MotorComboBox").SelectedIndex = 4;        // MDS-30
+                    Ui.F<ComboBox>(model, "MotorHeightComboBox").SelectedIndex = 0;
+                    Ui.F<ComboBox>(model, "DriverComboBox").SelectedIndex = 1;
+                });
+                Ui.Post(() => Ui.Click(model, "ModelOKButton"));
+                // The user agrees with the box's first button, as its English text asks.
+                Form box = null;
+                Ui.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)) != null, "the confirmation");
+                Ui.Run(() => Ui.F<Button[]>(box, "buttons")[0].PerformClick());
+                Boxes(t => t.Contains("Transfer parameters") || t.Contains("initialize") ? DialogResult.No : DialogResult.OK,
+                    () => model.IsDisposed && Ui.F<bool>(app.Main, "bgWorkerBool"));
+                Assert.Equal("9", app.Sim.Ask("get 1"));
+            }
+        }
+
+        [Fact]
         public void ModelOpensFromTheDialogCheckBoxAndTheLabelsAndCancelChangesNothing()
         {
             var app = new App { Sim = new Sim() };
@@ -158,7 +182,8 @@ namespace TalteVik.Tests
                 Assert.Contains("#998,198", lines);
                 Assert.DoesNotContain(lines, l => l.StartsWith("#25,"));           // the gaps are not saved
 
-                File.WriteAllLines(path, lines.Select(l => l == "#106,1500" ? "#106,1200" : l));
+                // A blank line after the header is skipped without moving the values after it.
+                File.WriteAllLines(path, new[] { lines[0], "" }.Concat(lines.Skip(1).Select(l => l == "#106,1500" ? "#106,1200" : l)));
                 Ui.Post(() => Ui.Click(app.Main, "loadToolStripMenuItem"));
                 Ui.FileDialog(path);
                 boxes = Boxes(t => DialogResult.OK, () => Ui.F<bool>(app.Main, "bgWorkerBool"));

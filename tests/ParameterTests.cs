@@ -94,6 +94,19 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void TransferOnTheLastV1TabEndsAtTheLastRow()
+        {
+            using (var app = App.Start("2.20"))
+            {
+                var p = Open(app);
+                ShowTab(p, 8);
+                Edit(p, 140, "5");
+                Assert.Contains("パラメータ転送完了", Transfer(p));
+                Assert.Equal("5", app.Sim.Ask("get 140"));
+            }
+        }
+
+        [Fact]
         public void SaveShowsWhatChangedInTheDriversRom()
         {
             using (var app = App.Start("3.02.00"))
