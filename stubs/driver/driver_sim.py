@@ -29,9 +29,9 @@ toward the target or at jog speed; the encoder follows with a 20 ms lag).
 Speeds: jog/move speed is a percent of #62 (fw<3) or #106 (fw>=3) rpm.
 
 Parameter defaults: the numeric "Default" column of the program's own parameter
-tables (Parameter_Ctrl.2.cs for fw 2.x, Parameter_Ctrl_V2.cs for fw 3.x), plus the
+tables (Parameter_Ctrl.Status.cs for fw 2.x, Parameter_Ctrl_V2.Status.cs for fw 3.x), plus the
 "by product" values of motor MDS-2006 as the Model screen writes them (ModelList.cs,
-MainForm.2.cs model save) and driver model #17=10 (MC-200-7220):
+MainForm.ModelAndParameters.cs model save) and driver model #17=10 (MC-200-7220):
   fw 3.x: #0=5 (2 with --absolute), #1=3 (MDS-2006 in the >=300 list), #4=0,
           #5=2500 (131072 abs), #6=10 poles, #7-13 motor constants, #17=10,
           #106/#108/#109=1500, #401-405 thermal, #407=1650, #410/#411=3625,
@@ -78,7 +78,7 @@ V2_DEFAULTS = ("3:50 14:3300 18:50 103:100 104:500 105:200 107:20 110:1000 116:1
                "227:400 228:3000 230:500000 250:200 251:50000 252:400 253:3000 "
                "255:500000 300:1 301:3000 303:500 313:1000 314:100 315:500 317:4 "
                "319:12 400:3 407:4000 410:20000 411:20000 900:2 901:30 902:92 998:198 999:199")
-# MDS-2006 (ModelList.cs) converted as Model.cs / MainForm.2.cs write it.
+# MDS-2006 (ModelList.cs) converted as Model.cs / MainForm.ModelAndParameters.cs write it.
 V1_MODEL = {37: 10, 50: 30, 62: 1500, 100: 12, 101: 19, 102: 24, 103: 29}
 V2_MODEL = {1: 3, 4: 0, 6: 10, 7: 3500, 8: 1100, 9: 1100, 10: 78, 11: 11, 12: 1556,
             13: 3677, 17: 10, 106: 1500, 108: 1500, 109: 1500, 401: 1200, 402: 1900,
