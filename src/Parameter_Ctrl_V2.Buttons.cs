@@ -1111,7 +1111,7 @@ namespace TalteVik
             try            {                _param.ParamDataGridView_OnParam(115, ChangeParamRadioBox(115).ToString());            }            catch { }
         }
 
-        private void Param300_309_310Button_Click(object sender, EventArgs e)
+        private void Param300_900Button_Click(object sender, EventArgs e)
         {
             try            {                _param.ParamDataGridView_OnParam(300, ChangeParamRadioBox(300).ToString());            }            catch { }
             try            {                _param.ParamDataGridView_OnParam(900, ChangeParamRadioBox(900).ToString());            }            catch { }

@@ -446,12 +446,12 @@ namespace TalteVik
             {
                 case MainForm.LanguageSel.Japanese:
                     Param300RadioButtonA.Text = "パルス・方向";
-                    Param300_309_310Button.Text = "確定";
+                    Param300_900Button.Text = "確定";
                     break;
 
                 case MainForm.LanguageSel.English:
                     Param300RadioButtonA.Text = "Pls・Dir";
-                    Param300_309_310Button.Text = "Confirm";
+                    Param300_900Button.Text = "Confirm";
                     break;
             }
             #region// 汎用入出力

@@ -37,7 +37,7 @@ namespace TalteVik
             Param316RadioButtonA = new RadioButton();
             ParamXGroupBox = new GroupBox();
             Param300_900GroupBox = new GroupBox();
-            Param300_309_310Button = new Button();
+            Param300_900Button = new Button();
             Param300GroupBox = new GroupBox();
             Param300RadioButtonC = new RadioButton();
             Param300RadioButtonB = new RadioButton();
@@ -474,7 +474,7 @@ namespace TalteVik
             // 
             // Param300_900GroupBox
             // 
-            Param300_900GroupBox.Controls.Add(Param300_309_310Button);
+            Param300_900GroupBox.Controls.Add(Param300_900Button);
             Param300_900GroupBox.Controls.Add(Param300GroupBox);
             Param300_900GroupBox.Controls.Add(Param300Label);
             Param300_900GroupBox.Controls.Add(Param900Label);
@@ -487,15 +487,15 @@ namespace TalteVik
             Param300_900GroupBox.TabStop = false;
             Param300_900GroupBox.Visible = false;
             // 
-            // Param300_309_310Button
+            // Param300_900Button
             // 
-            Param300_309_310Button.Location = new System.Drawing.Point(401, 109);
-            Param300_309_310Button.Name = "Param300_309_310Button";
-            Param300_309_310Button.Size = new System.Drawing.Size(123, 27);
-            Param300_309_310Button.TabIndex = 51;
-            Param300_309_310Button.Text = "確定";
-            Param300_309_310Button.UseVisualStyleBackColor = true;
-            Param300_309_310Button.Click += Param300_309_310Button_Click;
+            Param300_900Button.Location = new System.Drawing.Point(401, 109);
+            Param300_900Button.Name = "Param300_900Button";
+            Param300_900Button.Size = new System.Drawing.Size(123, 27);
+            Param300_900Button.TabIndex = 51;
+            Param300_900Button.Text = "確定";
+            Param300_900Button.UseVisualStyleBackColor = true;
+            Param300_900Button.Click += Param300_900Button_Click;
             // 
             // Param300GroupBox
             // 

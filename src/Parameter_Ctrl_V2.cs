@@ -43,7 +43,7 @@ namespace TalteVik
         private System.Windows.Forms.RadioButton Param316RadioButtonA;
         private System.Windows.Forms.GroupBox ParamXGroupBox;
         private System.Windows.Forms.GroupBox Param300_900GroupBox;
-        private System.Windows.Forms.Button Param300_309_310Button;
+        private System.Windows.Forms.Button Param300_900Button;
         private System.Windows.Forms.GroupBox Param300GroupBox;
         private System.Windows.Forms.RadioButton Param300RadioButtonC;
         private System.Windows.Forms.RadioButton Param300RadioButtonB;
