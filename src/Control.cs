@@ -116,25 +116,25 @@ namespace TalteVik
         private void ServoButton_Click(object sender, EventArgs e)
         {
             string str = this._mainForm.controlServo();
-            if (!(str != "OK"))
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void CounterClearButton_Click(object sender, EventArgs e)
         {
             string str = this._mainForm.controlCounterClear();
-            if (!(str != "OK"))
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void AlarmResetButton_Click(object sender, EventArgs e)
         {
             string str = this._mainForm.controlAlarmReset();
-            if (!(str != "OK"))
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         /// <summary>
@@ -146,9 +146,9 @@ namespace TalteVik
             string str = "";
             if (e.Button == MouseButtons.Left)
                 str = this._mainForm.controlInstruction_Jcw(this.PercentSpeedTextBox.Text);
-            if (!(str != "OK"))
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         /// <summary>
@@ -166,9 +166,9 @@ namespace TalteVik
             string str = "";
             if (e.Button == MouseButtons.Left)
                 str = this._mainForm.controlInstruction_Jccw(this.PercentSpeedTextBox.Text);
-            if (!(str != "OK"))
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void InstructionJogCCWButton_MouseUp(object sender, MouseEventArgs e)
@@ -180,47 +180,44 @@ namespace TalteVik
 
         private void InstructionStepCWButton_Click(object sender, EventArgs e)
         {
-            string text = this.PercentSpeedTextBox.Text;
             // The position box is the step distance here and the absolute target for the POSI
             // button. Both texts are passed unparsed.
-            string str1 = this._mainForm.controlInstruction_Icw(this.InstructionPositionTextBox.Text, text);
-            if (!(str1 != "OK"))
+            string str = this._mainForm.controlInstruction_Icw(this.InstructionPositionTextBox.Text, this.PercentSpeedTextBox.Text);
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str1, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void InstructionStepCCWButton_Click(object sender, EventArgs e)
         {
-            string text = this.PercentSpeedTextBox.Text;
-            string str1 = this._mainForm.controlInstruction_Iccw(this.InstructionPositionTextBox.Text, text);
-            if (!(str1 != "OK"))
+            string str = this._mainForm.controlInstruction_Iccw(this.InstructionPositionTextBox.Text, this.PercentSpeedTextBox.Text);
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str1, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void InstructionPositionButton_Click(object sender, EventArgs e)
         {
-            string text = this.PercentSpeedTextBox.Text;
-            string str1 = this._mainForm.controlInstruction_A(this.InstructionPositionTextBox.Text, text);
-            if (!(str1 != "OK"))
+            string str = this._mainForm.controlInstruction_A(this.InstructionPositionTextBox.Text, this.PercentSpeedTextBox.Text);
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str1, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void InstructionZeroButton_Click(object sender, EventArgs e)
         {
-            string str1 = this._mainForm.controlInstruction_H();
-            if (!(str1 != "OK"))
+            string str = this._mainForm.controlInstruction_H();
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str1, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void InstructionStopButton_Click(object sender, EventArgs e)
         {
-            string str1 = this._mainForm.controlInstruction_Q();
-            if (!(str1 != "OK"))
+            string str = this._mainForm.controlInstruction_Q();
+            if (str == "OK")
                 return;
-            int num = (int)MessageBox.Show(str1, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         /// <summary>
