@@ -175,9 +175,9 @@ namespace TalteVik
                     if (_alarm32bit.Substring(_alarm32bit.Length - 6, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "6"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "過電流エラー"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; }
                     if (_alarm32bit.Substring(_alarm32bit.Length - 7, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "7"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "位置偏差過大"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; }
                     // Bit 7 is alarm 8. Sub bits 0 and 1 each add a detailed row to the alarm
-                    // grid. Only when neither is set does a generic "CS相異常" row go to the
-                    // limit-alarm grid, at _gridViewSubNo.
-                    if (_alarm32bit.Substring(_alarm32bit.Length - 8, 1) == "1") { tmpFlag = false; if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 1, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "8"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "CS相異常(パラメータ)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 2, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "8"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "CS相異常(CS信号検出)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (tmpFlag == false) { LimitAlarmGridView.Rows[_gridViewSubNo].Cells[0].Value = "8"; LimitAlarmGridView.Rows[_gridViewSubNo].Cells[1].Value = "CS相異常"; LimitAlarmGridView.Rows[_gridViewSubNo].Cells[2].Value = _tmpTime; _gridViewSubNo++; } }
+                    // grid. Only when neither is set does a generic "CS相異常" row go there
+                    // instead.
+                    if (_alarm32bit.Substring(_alarm32bit.Length - 8, 1) == "1") { tmpFlag = false; if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 1, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "8"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "CS相異常(パラメータ)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 2, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "8"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "CS相異常(CS信号検出)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (tmpFlag == false) { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "8"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "CS相異常"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; } }
                     if (_alarm32bit.Substring(_alarm32bit.Length - 9, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "9"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "モータ過熱"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; }
                     if (_alarm32bit.Substring(_alarm32bit.Length - 10, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "10"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "過電圧エラー"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; }
                     if (_alarm32bit.Substring(_alarm32bit.Length - 11, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "11"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "低電圧エラー"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; }
@@ -185,8 +185,8 @@ namespace TalteVik
                     if (_alarm32bit.Substring(_alarm32bit.Length - 13, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "13"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "電子サーマルエラー"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; }
                     // Bit 13 is alarm 14. Sub bits 6, 7 and 8 refine it the same way, and several
                     // can be listed together. When none of them is set, the generic "非常停止" row
-                    // goes to the limit-alarm grid.
-                    if (_alarm32bit.Substring(_alarm32bit.Length - 14, 1) == "1") { tmpFlag = false; if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 7, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "14"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "非常停止(USBコマンド発行)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 8, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "14"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "非常停止(外部DIN発行)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 9, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "14"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "非常停止(外部SPI発行)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (tmpFlag == false) { LimitAlarmGridView.Rows[_gridViewSubNo].Cells[0].Value = "14"; LimitAlarmGridView.Rows[_gridViewSubNo].Cells[1].Value = "非常停止"; LimitAlarmGridView.Rows[_gridViewSubNo].Cells[2].Value = _tmpTime; _gridViewSubNo++; } }
+                    // goes to the alarm grid.
+                    if (_alarm32bit.Substring(_alarm32bit.Length - 14, 1) == "1") { tmpFlag = false; if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 7, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "14"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "非常停止(USBコマンド発行)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 8, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "14"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "非常停止(外部DIN発行)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (_alarmSub32bit.Substring(_alarmSub32bit.Length - 9, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "14"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "非常停止(外部SPI発行)"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; tmpFlag = true; } if (tmpFlag == false) { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "14"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "非常停止"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; } }
                     if (_alarm32bit.Substring(_alarm32bit.Length - 15, 1) == "1") { AlarmGridView.Rows[_gridViewNo].Cells[0].Value = "15"; AlarmGridView.Rows[_gridViewNo].Cells[1].Value = "ABS設定異常"; AlarmGridView.Rows[_gridViewNo].Cells[2].Value = _tmpTime; _gridViewNo++; }
                     // Length - 31 is bit 30 and Length - 32 is bit 31, numbered 17 and 18. The
                     // second block reads the same two bits again, so each set bit also adds a row
@@ -200,8 +200,7 @@ namespace TalteVik
             }
 
             // This block has its own try, so an exception above (for example going past row 199)
-            // does not stop the limit-alarm rows. It runs second, so generic 8 and 14 rows from
-            // above come before limit rows 1 to 5 of the same call.
+            // does not stop the limit-alarm rows.
             try
             {
                 if (int.Parse(_alarm) != -1)
@@ -305,9 +304,8 @@ namespace TalteVik
                                                              + "→エンコーダケーブルを別ケーブル(別モータ)に変更することで、変化があるかをご確認下さい。" + Environment.NewLine
                                                              + "→エンコーダケーブルを延長されている場合、ケーブル長を短くすることで、変化があるかをご確認下さい。" + Environment.NewLine;
                                 break;
-                            // Shows the advice for both causes. AlarmUpdateGridView writes only
-                            // the two detailed names with number 8 into this grid, so this branch
-                            // is reached only by a name that matches neither.
+                            // Shows the advice for both causes. The generic "CS相異常" row, written
+                            // when no sub bit names the cause, lands here.
                             default:
                                 AlarmCommentLabel.Text += "パラメータ設定(#0)が誤っている可能性があります。" + Environment.NewLine
                                                              + "→パラメータ設定(#0)が、インクリメンタルであれば5、アブソリュートであれば2となっていることをご確認下さい。" + Environment.NewLine;
@@ -338,8 +336,8 @@ namespace TalteVik
                                                              + "→SPI通信にて非常停止が割り当てられたポートのDIN=ON指令がされていないことをご確認下さい。" + Environment.NewLine
                                                              + "　入力がない状態でアラームリセットをすることにより解除されます。" + Environment.NewLine;
                                 break;
-                            // Shows all three sources. As with alarm 8, only a name that matches
-                            // none of the detailed strings reaches this branch.
+                            // Shows all three sources. As with alarm 8, the generic "非常停止" row
+                            // lands here.
                             default:
                                 AlarmCommentLabel.Text += "USB(CN5)の信号にて非常停止が有効にされています。" + Environment.NewLine
                                                              + "→復帰時にはUSBにて$iコマンドが発行されていないことをご確認下さい。" + Environment.NewLine

@@ -341,11 +341,11 @@ namespace TalteVik
                                     // outer catch. A later refresh that finds no bridge leaves it
                                     // true.
                                     _portDiscovery = true;
-                                }
 
-                                if (flg == 0)
-                                {
-                                    flg = i;
+                                    if (flg == 0)
+                                    {
+                                        flg = i;
+                                    }
                                 }
                             }
                         }
@@ -400,11 +400,11 @@ namespace TalteVik
                                 {
                                     DeviceNamelist[i] = DeviceNamelist[i] + "_SL";
                                     _portDiscovery = true;
-                                }
 
-                                if (flg == 0)
-                                {
-                                    flg = i;
+                                    if (flg == 0)
+                                    {
+                                        flg = i;
+                                    }
                                 }
                             }
                         }

@@ -158,11 +158,10 @@ namespace TalteVik
                     // The X value is interval (ms) * i * _secondConvert / 1000. With interval 0.5,
                     // i 10 and _secondConvert 1000, X = 5.
                     _seriesA.Points.AddXY((double)interval * (double)i * _secondConvert / 1000, _dataInt1);
-                    // Points[i] assumes every earlier sample added a point to this series. If one
-                    // parse failed, the index shifts and the read throws or returns a different
-                    // sample.
-                    csvGraphListX.Add(_seriesA.Points[i].XValue.ToString());
-                    csvGraphListA.Add(_seriesA.Points[i].YValues[0].ToString());
+                    // The point just added is the last one; an earlier failed parse leaves this
+                    // series one point short of i.
+                    csvGraphListX.Add(_seriesA.Points[_seriesA.Points.Count - 1].XValue.ToString());
+                    csvGraphListA.Add(_seriesA.Points[_seriesA.Points.Count - 1].YValues[0].ToString());
 
                     // The first sample seeds min and max, so all-negative or all-positive data is
                     // not clamped toward zero. If sample 0 fails to parse, the reset value of 0
@@ -220,7 +219,7 @@ namespace TalteVik
                         _dataInt2 = double.Parse(InputDataList[0][i * (4 + dataColumn) + 1 + dataNo]);
                     }
                     _seriesB.Points.AddXY((double)interval * (double)i * _secondConvert / 1000, _dataInt2);
-                    csvGraphListB.Add(_seriesB.Points[i].YValues[0].ToString());
+                    csvGraphListB.Add(_seriesB.Points[_seriesB.Points.Count - 1].YValues[0].ToString());
 
                     if (i == 0)
                     {
@@ -270,7 +269,7 @@ namespace TalteVik
                         _dataInt3 = double.Parse(InputDataList[0][i * (4 + dataColumn) + 2 + dataNo]);
                     }
                     _seriesC.Points.AddXY((double)interval * (double)i * _secondConvert / 1000, _dataInt3);
-                    csvGraphListC.Add(_seriesC.Points[i].YValues[0].ToString());
+                    csvGraphListC.Add(_seriesC.Points[_seriesC.Points.Count - 1].YValues[0].ToString());
 
                     if (i == 0)
                     {
@@ -317,7 +316,7 @@ namespace TalteVik
                     }
 
                     _seriesD.Points.AddXY((double)interval * (double)i * _secondConvert / 1000, _dataInt4);
-                    csvGraphListD.Add(_seriesD.Points[i].YValues[0].ToString());
+                    csvGraphListD.Add(_seriesD.Points[_seriesD.Points.Count - 1].YValues[0].ToString());
 
                     if (i == 0)
                     {

@@ -114,9 +114,9 @@ namespace TalteVik
 			}
 			if (flag == false)
 			{
-				// The stored copy is made equal to the working list only after a confirmed save;
-				// the two lists then refer to the same object, not to separate copies.
-				_paramListRom = _paramList;
+				// The stored copy is made equal to the working list only after a confirmed save,
+				// as a separate copy, so later writes change only the working list.
+				_paramListRom = (string[])_paramList.Clone();
 			}
 			// On failure the bar is pushed to its maximum rather than 100, so a failed run still
 			// shows a full bar.
@@ -228,9 +228,8 @@ namespace TalteVik
 			}
 			if (flag == false)
 			{
-				// After a successful reset, the working list object is still the one kept, and it
-				// becomes the stored copy as well.
-				_paramListRom = _paramList;
+				// After a successful reset, a copy of the working list becomes the stored copy.
+				_paramListRom = (string[])_paramList.Clone();
 			}
 			toolStripProgressBar.Value = ((!flag) ? 100 : toolStripProgressBar.Maximum);
 			bgWorkerBool = true;

@@ -408,19 +408,23 @@ namespace TalteVik.Tests
                 Assert.Equal("1 ＋側リミット", row(alarm.LimitAlarmGridView, 0));
                 Assert.Equal("5 ABS有効データ受信無し(通信未確立)", row(alarm.LimitAlarmGridView, 1));
 
-                // Without sub bits ALM 8 goes to the limit grid as the plain name; bit 30 goes to both grids.
-                Ui.Run(() => alarm.AlarmUpdateGridView((1 << 7 | 1 << 30).ToString(), "-1"));
-                Assert.Equal("17 位置決め完了エラー", row(alarm.AlarmGridView, 3));
-                Assert.Equal("8 CS相異常", row(alarm.LimitAlarmGridView, 2));
-                Assert.Equal("17 位置決め未完了", row(alarm.LimitAlarmGridView, 3));
+                // Without sub bits ALM 8 and ALM 14 are listed under their plain names; bit 30 goes to both grids.
+                Ui.Run(() => alarm.AlarmUpdateGridView((1 << 7 | 1 << 13 | 1 << 30).ToString(), "-1"));
+                Assert.Equal("8 CS相異常", row(alarm.AlarmGridView, 3));
+                Assert.Equal("14 非常停止", row(alarm.AlarmGridView, 4));
+                Assert.Equal("17 位置決め完了エラー", row(alarm.AlarmGridView, 5));
+                Assert.Equal("17 位置決め未完了", row(alarm.LimitAlarmGridView, 2));
 
-                // Clicking a row explains it.
-                Ui.Run(() =>
+                // Clicking a row explains it; a plain row explains every cause.
+                Func<int, string> click = i => Ui.Get(() =>
                 {
-                    alarm.AlarmGridView.CurrentCell = alarm.AlarmGridView.Rows[0].Cells[0];
-                    typeof(DataGridView).GetMethod("OnCellClick", Any).Invoke(alarm.AlarmGridView, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                    alarm.AlarmGridView.CurrentCell = alarm.AlarmGridView.Rows[i].Cells[0];
+                    typeof(DataGridView).GetMethod("OnCellClick", Any).Invoke(alarm.AlarmGridView, new object[] { new DataGridViewCellEventArgs(0, i) });
+                    return Ui.F<Label>(alarm, "AlarmCommentLabel").Text;
                 });
-                Assert.Contains("エンコーダ(CN3)", Ui.Get(() => Ui.F<Label>(alarm, "AlarmCommentLabel").Text));
+                Assert.Contains("エンコーダ(CN3)", click(0));
+                Assert.Contains("パラメータ設定(#0)", click(3));
+                Assert.Contains("SPI(CN4)", click(4));
             }
         }
 

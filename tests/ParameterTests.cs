@@ -11,6 +11,8 @@ namespace TalteVik.Tests
 
         static string Value(Parameter p, int row) => Ui.Get(() => p.ParamDataGridView.Rows[row].Cells[(int)Parameter.pgwContents.Param].Value?.ToString());
 
+        static string Rom(Parameter p, int row) => Ui.Get(() => p.ParamDataGridView.Rows[row].Cells[(int)Parameter.pgwContents.ParamRom].Value?.ToString());
+
         static void Edit(Parameter p, int row, string v) => Ui.Run(() => p.ParamDataGridView.Rows[row].Cells[(int)Parameter.pgwContents.Param].Value = v);
 
         static int[] ShowTab(Parameter p, int tab)
@@ -118,9 +120,15 @@ namespace TalteVik.Tests
                 Assert.True(Ui.Get(() => msg.Visible && !p.Enabled));
                 Assert.Equal("#106 ： 1500 → 777" + Environment.NewLine, Ui.Get(() => Ui.F<Label>(msg, "MessageLabelA").Text));
                 Assert.Equal("", Ui.Get(() => Ui.F<Label>(msg, "MessageLabelB").Text));
-                Assert.Equal("777", Ui.Get(() => p.ParamDataGridView.Rows[106].Cells[(int)Parameter.pgwContents.ParamRom].Value.ToString()));
+                Assert.Equal("777", Rom(p, 106));
                 Ui.Run(() => Ui.Click(msg, "OkButton"));
                 Assert.True(Ui.Get(() => p.Enabled));
+
+                // A later write changes the working value only; the ROM column keeps what was saved.
+                Assert.True(Ui.Get(() => app.Main.ParameterSet(106, 888)));
+                Ui.Run(() => Ui.Click(p, "ParamUpdateButton"));
+                Assert.Equal("888", Value(p, 106));
+                Assert.Equal("777", Rom(p, 106));
             }
         }
 
