@@ -64,7 +64,7 @@ namespace TalteVik.Tests
                 var report = Ui.Answer(ms: 60000);
                 Assert.Contains("ファームバージョンが更新された", report);
                 Assert.Contains("更新前 v3.02.00,　更新後 v3.02.03", report);
-                Assert.True(Ui.Get(() => fu.IsDisposed));
+                Ui.Until(() => fu.IsDisposed, "the update window closes");
                 Assert.Equal(3, Ui.Get(() => Ui.F<int>(app.Main, "_firmNoSub")));
                 File.Delete(img);
             }

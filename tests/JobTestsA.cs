@@ -186,7 +186,7 @@ namespace TalteVik.Tests
                 File.WriteAllLines(path, new[] { lines[0], "" }.Concat(lines.Skip(1).Select(l => l == "#106,1500" ? "#106,1200" : l)));
                 Ui.Post(() => Ui.Click(app.Main, "loadToolStripMenuItem"));
                 Ui.FileDialog(path);
-                boxes = Boxes(t => DialogResult.OK, () => Ui.F<bool>(app.Main, "bgWorkerBool"));
+                boxes = Boxes(t => DialogResult.OK, () => Ui.F<bool>(app.Main, "bgWorkerBool"), 5000);
                 Assert.Contains(boxes, b => b.Contains("上記ファイルのパラメータを転送します"));
                 Assert.Contains(boxes, b => b.Contains("パラメータ転送完了"));
                 Assert.Equal("1200", app.Sim.Ask("get 106"));
@@ -378,7 +378,7 @@ namespace TalteVik.Tests
 
                 Ui.Post(() => Ui.Click(app.Main, "loadToolStripMenuItem"));
                 Ui.FileDialog(path);
-                var boxes = Boxes(t => DialogResult.OK, () => Ui.F<bool>(app.Main, "bgWorkerBool"));
+                var boxes = Boxes(t => DialogResult.OK, () => Ui.F<bool>(app.Main, "bgWorkerBool"), 5000);
                 Assert.Contains(boxes, b => b.Contains("異なるファーム（3.00.00）"));
                 Assert.Contains(boxes, b => b.Contains("パラメータ転送完了"));
                 Assert.Equal("7407", app.Sim.Ask("get 406"));
